@@ -1,0 +1,11 @@
+namespace ralreVio
+{
+    using System.Runtime.CompilerServices;
+
+    public enum SPButtonStyle
+    {
+        spButtonIcon,
+        spButtonCaption,
+        spButtonIconAndCaption
+    }
+}

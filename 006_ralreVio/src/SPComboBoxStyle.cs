@@ -1,0 +1,9 @@
+namespace ralreVio
+{
+    public enum SPComboBoxStyle
+    {
+        spComboBoxSimple,
+        spComboBoxDropDown,
+        spComboBoxDropDownList
+    }
+}

@@ -1,0 +1,12 @@
+namespace ralreVio
+{
+    using System.Runtime.CompilerServices;
+
+    public enum SPControlType
+    {
+        spControlUnknown,
+        spControlButton,
+        spControlComboBox,
+        spControlPopup
+    }
+}

@@ -1,0 +1,10 @@
+namespace ralreVio
+{
+    using System.Runtime.CompilerServices;
+
+    public enum SPHttpMethod
+    {
+        spHttpGet,
+        spHttpPost
+    }
+}

@@ -1,0 +1,12 @@
+namespace ralreVio
+{
+    using System.Runtime.CompilerServices;
+
+    public enum SPPanePosition
+    {
+        spPaneLeft,
+        spPaneBottom,
+        spPaneRight,
+        spPaneTop
+    }
+}
