@@ -11,7 +11,6 @@ using com.zc.dto.Budget;
 using com.zc.common;
 using Newtonsoft.Json;
 using System.Linq.Expressions;
-using System.Web.UI;
 using System.Xml.XPath;
 
 namespace com.zc.model

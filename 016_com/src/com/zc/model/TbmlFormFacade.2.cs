@@ -1,9 +1,6 @@
-using com.zc.contract;
-using com.zc.view.util;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using topesecLib;
 
 
 namespace com.zc.model

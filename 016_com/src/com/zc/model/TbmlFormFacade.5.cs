@@ -1,6 +1,3 @@
-using com.zc.pojo;
-using com.zc.util;
-using com.zc.view;
 using System.Windows.Forms;
 using com.zc.model;
 using System.IO;

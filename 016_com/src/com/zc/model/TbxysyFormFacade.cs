@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using com.zc.common;
 using System.Data.SQLite;
-using Aspose.Words;
 using Setup.Dto;
 using Newtonsoft.Json.Linq;
 
