@@ -47,7 +47,7 @@ namespace com.zc.common
 
 			// 拼接insert
 			StringBuilder sql = new StringBuilder();
-			string tableName = baseObj.GetType().Name;
+			string tableName = baseObj.GetTableName();
 			sql.Append("insert into ").Append(tableName);
 
 			StringBuilder fieldSB = new StringBuilder();
@@ -141,7 +141,7 @@ namespace com.zc.common
 		/// <returns></returns>
 		public static StringBuilder BuildDel(BasePo basePo)
 		{
-			String tableName = basePo.GetType().Name;
+			String tableName = basePo.GetTableName();
 
 			StringBuilder sql = new StringBuilder("delete from ").Append(tableName).Append(" ");
 
@@ -160,7 +160,7 @@ namespace com.zc.common
 		/// <returns></returns>
 		public static StringBuilder BuildUpdate(BasePo basePo)
 		{
-			String tableName = basePo.GetType().Name;
+			String tableName = basePo.GetTableName();
 
 			StringBuilder sql = new StringBuilder();
 			// update {0} set s where 
@@ -228,7 +228,7 @@ namespace com.zc.common
 
 		public static StringBuilder BuildSelect(BasePo basePo, String orderby)
 		{
-			String tableName = basePo.GetType().Name;
+			String tableName = basePo.GetTableName();
 
 			StringBuilder sql = new StringBuilder();
 
@@ -342,7 +342,7 @@ namespace com.zc.common
 
 		public static StringBuilder BuildSelectForLong(BasePo basePo)
 		{
-			String tableName = basePo.GetType().Name;
+			String tableName = basePo.GetTableName();
 
 			StringBuilder sql = new StringBuilder();
 
@@ -356,7 +356,7 @@ namespace com.zc.common
 
 		public static StringBuilder BuildSelectForMax(BasePo basePo, String field)
 		{
-			String tableName = basePo.GetType().Name;
+			String tableName = basePo.GetTableName();
 
 			StringBuilder sql = new StringBuilder();
 

@@ -1,4 +1,10 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
+using com.zc.common;
+using com.zc.model;
+using Setup.Dto;
 
 namespace com.zc.forms
 {
@@ -15,6 +21,92 @@ namespace com.zc.forms
         public MainForm()
         {
             InitializeComponent();
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            if (File.Exists(MisConstants.dbPath))
+            {
+                loadTbml();
+            }
+        }
+
+        private void miOpen_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Title = "打开投标项目";
+            if (ofd.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    openProject(ofd.FileName);
+                }
+                catch (Exception ex)
+                {
+                    LogUtil.WriteLog("打开投标项目失败", ex);
+                    MessageBox.Show("打开投标项目失败：" + ex.Message);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 解压投标项目包到工作目录，并加载目录
+        /// </summary>
+        internal void openProject(string packagePath)
+        {
+            FileUtil.unZip(packagePath, MisConstants.filePath, MisConstants.password);
+            Directory.CreateDirectory(MisConstants.xywjPath);
+            loadTbml();
+        }
+
+        /// <summary>
+        /// 加载投标目录树
+        /// </summary>
+        internal void loadTbml()
+        {
+            existsPsx = TbxysyFormFacade.listPsx().Count > 0;
+            MainWorkFormFacade facade = new MainWorkFormFacade();
+            tvTbml.Nodes.Clear();
+            addNodes(tvTbml.Nodes, facade.listFjdTbml(), facade);
+            tvTbml.ExpandAll();
+        }
+
+        private void addNodes(TreeNodeCollection nodes, List<TenderCatalog> tbmls, MainWorkFormFacade facade)
+        {
+            foreach (TenderCatalog tbml in tbmls)
+            {
+                TreeNode node = nodes.Add(tbml.Id, tbml.Mlmc);
+                node.Tag = tbml;
+                addNodes(node.Nodes, facade.listTbmlByFbh(tbml.Id), facade);
+            }
+        }
+
+        private void tvTbml_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            showTbml((TenderCatalog)e.Node.Tag);
+        }
+
+        /// <summary>
+        /// 显示目录的投标字段、数据及附件
+        /// </summary>
+        internal void showTbml(TenderCatalog tbml)
+        {
+            MainWorkFormFacade facade = new MainWorkFormFacade();
+            lvTbzd.Items.Clear();
+            T_XM_TBZD tbzd = facade.getTbzd(tbml.Id);
+            if (tbzd != null)
+            {
+                T_XM_TBSJ tbsj = facade.getTbsj(tbml.Id, tbzd.Zdmc);
+                lvTbzd.Items.Add(new ListViewItem(new string[] { tbzd.Zdsm ?? tbzd.Zdmc, tbsj == null ? "" : tbsj.Zdz }));
+            }
+            lvTbmlfj.Items.Clear();
+            foreach (TenderCatalogAttachment fj in MainFormFacade.listTbmlfj())
+            {
+                if (tbml.Id.Equals(fj.Tbmlid))
+                {
+                    lvTbmlfj.Items.Add(new ListViewItem(new string[] { fj.Wjmc, fj.Tbwjlx, fj.Qzzt == 1 ? "已签章" : "未签章" }));
+                }
+            }
         }
     }
 }

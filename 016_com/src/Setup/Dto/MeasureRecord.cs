@@ -1,0 +1,56 @@
+using com.zc.common;
+
+namespace Setup.Dto
+{
+    public class MeasureRecord : BasePo
+    {
+        public string Id { get; set; }
+        public string Xmid { get; set; }
+        public string Bdid { get; set; }
+        public string Cgwjid { get; set; }
+        public string Gclqd { get; set; }
+        public long Wjyt { get; set; }
+        public long Wbbm { get; set; }
+        public long Fwbbm { get; set; }
+        public long Orgbm { get; set; }
+        public string Bm { get; set; }
+        public string Bzsm { get; set; }
+        public double Clf { get; set; }
+        public string Dw { get; set; }
+        public double Fl { get; set; }
+        public double Gcl { get; set; }
+        public double Glf { get; set; }
+        public double Glfl { get; set; }
+        public long Jfbz { get; set; }
+        public double Js { get; set; }
+        public string Jsgz { get; set; }
+        public double Jxf { get; set; }
+        public double Lr { get; set; }
+        public double Lrfl { get; set; }
+        public string Mc { get; set; }
+        public double Rgf { get; set; }
+        public string Xmtz { get; set; }
+        public double Zgjhj { get; set; }
+        public double Zhdj { get; set; }
+        public double Zhhj { get; set; }
+
+        public string[] GetKeyField()
+        {
+            return new string[] { "Id" };
+        }
+
+        public string GetTableName()
+        {
+            return "T_XM_CS";
+        }
+
+        public MeasureRecord()
+        {
+            this.Wjyt = DaoUtil.longEmpty;
+            this.Wbbm = DaoUtil.longEmpty;
+            this.Fwbbm = DaoUtil.longEmpty;
+            this.Orgbm = DaoUtil.longEmpty;
+            this.Jfbz = DaoUtil.longEmpty;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Setup.Dto
+{
+    public class T_XM_PSX : BasePo
+    {
+        public string Id { get; set; }
+        public string Hdid { get; set; }
+
+        public string[] GetKeyField()
+        {
+            return new string[] { "Id" };
+        }
+
+        public string GetTableName()
+        {
+            return "T_XM_PSX";
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Setup.Dto
+{
+    public class T_XM_TBXYSY : BasePo
+    {
+        public string Id { get; set; }
+        public string Tbwjfj { get; set; }
+
+        public string[] GetKeyField()
+        {
+            return new string[] { "Id" };
+        }
+
+        public string GetTableName()
+        {
+            return "T_XM_TBXYSY";
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using com.zc.common;
+
+namespace BidTool.Tests
+{
+    /// <summary>
+    /// A sample tender project (016_com/db/schema.sql + data/sample.sql) in a new work folder.
+    /// </summary>
+    static class TestProject
+    {
+        public static string RepoFile(params string[] parts)
+        {
+            DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(dir.FullName, "016_com")))
+            {
+                dir = dir.Parent;
+            }
+            return Path.Combine(dir.FullName, Path.Combine(parts));
+        }
+
+        /// <summary>Makes the sample project's work folder and points MisConstants.filePath at it.</summary>
+        public static string Create()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "bidtool-" + Guid.NewGuid().ToString("N"));
+            MisConstants.filePath = Path.Combine(root, "work");
+            Directory.CreateDirectory(Path.GetDirectoryName(MisConstants.dbPath));
+            Directory.CreateDirectory(MisConstants.xywjPath);
+            using (SQLiteConnection conn = new SQLiteConnection("data source=" + MisConstants.dbPath))
+            {
+                conn.Open();
+                SQLiteCommand cmd = conn.CreateCommand();
+                cmd.CommandText = File.ReadAllText(RepoFile("016_com", "db", "schema.sql")) + File.ReadAllText(RepoFile("tests", "data", "sample.sql"));
+                cmd.ExecuteNonQuery();
+            }
+            return root;
+        }
+    }
+}
