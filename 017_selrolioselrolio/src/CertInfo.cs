@@ -7,7 +7,7 @@
  */
 using System.Collections.Generic;
 using System.Globalization;
-using tca.Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Linq;
 
 namespace selrolio.selrolio
 {

@@ -7,7 +7,7 @@
  */
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
-using tca.Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Linq;
 
 namespace selrolio.selrolio
 {

@@ -10,8 +10,8 @@ using System.Collections.Generic;
 using TopCertKitLib;
 using System;
 using System.IO;
-using tca.Newtonsoft.Json;
-using tca.Newtonsoft.Json.Linq;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace selrolio.selrolio
 {
