@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using com.zc.common;
 using Xunit;
 
@@ -14,6 +15,28 @@ namespace BidTool.Tests
 
             Assert.Equal("68-1E-DF-34-D2-06-96-5E-86-B3-E9-4F-53-6E-42-46", BitConverter.ToString(cipher, 0, 16));
             Assert.Equal(key, new Sm4().crypt(key, 0, cipher));
+        }
+
+        [Theory]
+        [InlineData("N05")]
+        [InlineData("N06")]
+        public void ShippedPageDecryptsToItsHtmlReencryptsIdenticallyAndTamperingIsRefused(string name)
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "016_com", "data")))
+            {
+                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+            }
+            string data = Path.Combine(dir, "016_com", "data");
+            byte[] dat = File.ReadAllBytes(Path.Combine(data, name + ".dat"));
+            Sm4 sm4 = new Sm4();
+
+            byte[] html = sm4.decFile(dat);
+            Assert.Equal(File.ReadAllBytes(Path.Combine(data, name + ".html")), html);
+            Assert.True(FileUtil.CompareArray(dat, sm4.encFile(html)));
+
+            dat[dat.Length - 1] ^= 1;
+            Assert.False(FileUtil.CompareArray(dat, sm4.encFile(sm4.decFile(dat))));
         }
     }
 }
