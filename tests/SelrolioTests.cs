@@ -23,7 +23,7 @@ namespace BidTool.Tests
         public void ListCertAndParseCertGiveTheKeysSubjectAndSerial()
         {
             Environment.SetEnvironmentVariable("BIDTOOL_KEY_PFX",
-                Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "data", "key.pfx"));
+                TestProject.RepoFile("tests", "data", "key.pfx"));
             Environment.SetEnvironmentVariable("BIDTOOL_KEY_PASSWORD", "1234");
 
             Certificate cert = Assert.Single(ComBridge.listCert("MY"));

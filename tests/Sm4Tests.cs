@@ -22,12 +22,7 @@ namespace BidTool.Tests
         [InlineData("N06")]
         public void ShippedPageDecryptsToItsHtmlReencryptsIdenticallyAndTamperingIsRefused(string name)
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "016_com", "data")))
-            {
-                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
-            }
-            string data = Path.Combine(dir, "016_com", "data");
+            string data = TestProject.RepoFile("016_com", "data");
             byte[] dat = File.ReadAllBytes(Path.Combine(data, name + ".dat"));
             Sm4 sm4 = new Sm4();
 
