@@ -59,6 +59,8 @@ namespace com.zc.forms
             this.splitContainer.Panel1.Controls.Add(this.tvTbml);
             this.splitContainer.Panel2.Controls.Add(this.lvTbmlfj);
             this.splitContainer.Panel2.Controls.Add(this.lvTbzd);
+            this.splitContainer.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.splitContainer.Size = new System.Drawing.Size(900, 576);
             this.splitContainer.SplitterDistance = 300;
             // 
             // tvTbml
