@@ -14,7 +14,7 @@ namespace AxValriNor
 			this.parent = parent;
 		}
 
-		public void OnDeviceChange()
+		public void DeviceChangeEvent()
 		{
 			parent.RaiseOnDeviceChangeEvent(parent, new EventArgs());
 		}

@@ -100,7 +100,7 @@ namespace ValriNor
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -250,6 +250,9 @@ namespace ValriNor
 	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("59B3BFD5-6CC5-4FFA-90E8-C1E5AFCB42E9"), ComSourceInterfaces("ValriNor._ICertMgrEvents\0\0")]
 	public class CertMgrClass : ICertMgr, CertMgr, _ICertMgrEvents_Event
 	{
+		[DispId(1)]
+		public virtual extern int Version { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)] get; }
+
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(2)]
 		public virtual extern int GetCertCount();
 
@@ -322,6 +325,15 @@ namespace ValriNor
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(22)]
 		public virtual extern void Reset();
+
+		[DispId(23)]
+		public virtual extern Util Util { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(23)][return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(24)]
+		public virtual extern string Licence { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(24)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(24)][param: In, MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(25)]
+		public virtual extern object OnDeviceChange { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(25)][return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(25)][param: In, MarshalAs(UnmanagedType.Struct)] set; }
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(27)]
 		[return: MarshalAs(UnmanagedType.Interface)]

@@ -283,6 +283,12 @@ namespace ValriNor {
     [Guid("1DE5969A-1308-4479-BEE7-9BACF7B0144B")]
     [ComImport()]
     public interface IDradeviaSignCtrl {
+        [DispId(1)]
+        int ListModel { [DispId(1)][MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1)][MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
+        [DispId(2)]
+        int ListDevice { [DispId(2)][MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(2)][MethodImpl(MethodImplOptions.InternalCall)] set; }
+        
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]

@@ -316,7 +316,7 @@ namespace NorvaRix {
         }
         
         public void Dispose() {
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
     }
