@@ -11,6 +11,15 @@ namespace PDFVIEWLib
     public interface _DPDFView
     {
 
+        [DispId(1)]
+        int PageIndex { [DispId(1)] get; [DispId(1)] set; }
+
+        [DispId(2)]
+        float Zoom { [DispId(2)] get; [DispId(2)] set; }
+
+        [DispId(3)]
+        int MaxPage { [DispId(3)] get; [DispId(3)] set; }
+
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         int First();

@@ -7,6 +7,15 @@ namespace PDFVIEWLib
     [System.Runtime.InteropServices.ComImport()]
     public class PDFViewClass : PDFVIEWLib._DPDFView, PDFVIEWLib.PDFView, PDFVIEWLib._DPDFViewEvents_Event
     {
+        [System.Runtime.InteropServices.DispId(1)]
+        public virtual extern int PageIndex { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(1)] set; }
+        
+        [System.Runtime.InteropServices.DispId(2)]
+        public virtual extern float Zoom { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(2)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(2)] set; }
+        
+        [System.Runtime.InteropServices.DispId(3)]
+        public virtual extern int MaxPage { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(3)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispId(3)] set; }
+        
         [System.Runtime.CompilerServices.MethodImpl(((System.Runtime.CompilerServices.MethodImplOptions)(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall))), System.Runtime.InteropServices.DispId(4)]
         public virtual extern int First();
         
