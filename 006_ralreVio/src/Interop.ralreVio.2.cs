@@ -115,6 +115,12 @@ namespace ralreVio
         
         [DispId(45)]
         void Fire_UIStateChangedEvent([In()] uint ulState);
+        
+        ISPCommandBars CommandBars { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        ISPOptions Options { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        ISPDocuments Documents { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     
     [ComImport()]

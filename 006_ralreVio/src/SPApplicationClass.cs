@@ -57,5 +57,8 @@ namespace ralreVio
         public virtual extern int ResetHideKeywords();
         [DispId(0x2d), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Fire_UIStateChangedEvent([In] uint ulState);
+        public virtual extern ISPCommandBars CommandBars { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern ISPOptions Options { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern ISPDocuments Documents { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
     }
 }

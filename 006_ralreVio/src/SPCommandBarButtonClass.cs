@@ -10,5 +10,6 @@ namespace ralreVio
     {
         [DispId(0x10005), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void OnClick();
+        public virtual extern bool Visible { [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 }

@@ -17,5 +17,6 @@ namespace ralreVio
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(0x20008), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string ItemText([In] int lIndex);
+        public virtual extern bool Visible { [param: In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 }
