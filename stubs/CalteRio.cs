@@ -1,8 +1,15 @@
 // Stands in for the CalteRio type library (the CA vendor's security client control, CLSID
 // f8119db1-73cb-49f7-8559-2b5edd869d2a), which no part of the project holds: its interface
 // ICASecurityClient with the methods the AxCASecurityClient wrapper (003_AxCalteRio) forwards to,
-// and the coclass interface CASecurityClient that DbscForm uses. Interface ids and DispIds are not
-// known from the callers, so none are given; these interfaces cannot reach the real control.
+// and the coclass interface CASecurityClient that DbscForm and SelectCertForm use, with only the
+// methods they call. Interface ids and DispIds are not known from the callers, so none are given;
+// these interfaces cannot reach the real control. CASecurityClientClass stands in for the control
+// itself, fronting the stand-in key (stubs.UsbKey) with .NET's crypto: the key's certificate (certID:
+// its thumbprint), PKCS#7 digital envelopes, and SM4 file encryption (method 0x401).
+using System;
+using System.Security.Cryptography.X509Certificates;
+using stubs;
+
 namespace CalteRio
 {
     public interface ICASecurityClient
@@ -86,7 +93,107 @@ namespace CalteRio
         string GetAssistVersion(int initype);
     }
 
-    public interface CASecurityClient : ICASecurityClient
+    public interface CASecurityClient
     {
+        void SOF_SetSignMethod(int signMethod);
+        void SOF_SetEncryptMethod(int encryptMethod);
+        string SOF_GetUserList();
+        string SOF_ExportUserCert(string certID);
+        string SOF_GetCertInfo(string cert, short usType);
+        bool SOF_EncryptFile(string symmKey, string inFile, string outFile);
+        string SOF_EncodeP7EnvelopedData(string cert, string inData);
+        int SOF_GetLastError();
+    }
+
+    public class CASecurityClientClass : CASecurityClient
+    {
+        private const int SGD_SM4_ECB = 0x401;
+        private int encryptMethod;
+        private int lastError;
+
+        public void SOF_SetSignMethod(int signMethod)
+        {
+            lastError = 0;
+        }
+
+        public void SOF_SetEncryptMethod(int encryptMethod)
+        {
+            this.encryptMethod = encryptMethod;
+            lastError = 0;
+        }
+
+        /// <summary>"name||certID" of each certificate on the key, joined by "&amp;&amp;&amp;".</summary>
+        public string SOF_GetUserList()
+        {
+            string list = UsbKey.UserList();
+            lastError = list.Length == 0 ? 0x0B000310 : 0;
+            return list;
+        }
+
+        public string SOF_ExportUserCert(string certID)
+        {
+            string cert = UsbKey.ExportCert(certID);
+            lastError = cert.Length == 0 ? 0x0B000310 : 0;
+            return cert;
+        }
+
+        /// <summary>usType 2: serial number; 3: signature algorithm OID.</summary>
+        public string SOF_GetCertInfo(string cert, short usType)
+        {
+            lastError = 0;
+            try
+            {
+                X509Certificate2 c = new X509Certificate2(Convert.FromBase64String(cert));
+                if (usType == 2)
+                {
+                    return c.SerialNumber;
+                }
+                if (usType == 3)
+                {
+                    return c.SignatureAlgorithm.Value;
+                }
+            }
+            catch (Exception)
+            {
+            }
+            lastError = 0x0B000004;
+            return "";
+        }
+
+        public bool SOF_EncryptFile(string symmKey, string inFile, string outFile)
+        {
+            lastError = 0;
+            if (encryptMethod != SGD_SM4_ECB)
+            {
+                lastError = 0x0B000004;
+                return false;
+            }
+            if (symmKey == null || symmKey.Length != 16)
+            {
+                lastError = 0x0B000200;
+                return false;
+            }
+            UsbKey.EncryptFile(symmKey, inFile, outFile);
+            return true;
+        }
+
+        public string SOF_EncodeP7EnvelopedData(string cert, string inData)
+        {
+            lastError = 0;
+            try
+            {
+                return UsbKey.Seal(cert, inData);
+            }
+            catch (Exception)
+            {
+                lastError = 0x0B000310;
+                return "";
+            }
+        }
+
+        public int SOF_GetLastError()
+        {
+            return lastError;
+        }
     }
 }
