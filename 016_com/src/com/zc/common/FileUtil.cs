@@ -142,7 +142,7 @@ namespace com.zc.common
                     FileInfo[] files = di.GetFiles();
                     foreach (FileInfo fi in files)
                     {
-                        zip.AddFile(di.FullName + "\\" + fi.Name, "");
+                        zip.AddFile(Path.Combine(di.FullName, fi.Name), "");
                     }
                     zip.Save();
                 }

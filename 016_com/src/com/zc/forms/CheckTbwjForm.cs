@@ -29,7 +29,7 @@ namespace com.zc.forms
             {
                 //解密HTML文件 并加载
                 string startPath = Application.StartupPath;
-                string path = Regex.Split(startPath, "bin")[0] + "\\data\\" + "N06.dat";
+                string path = Path.Combine(Regex.Split(startPath, "bin")[0], "data", "N06.dat");
                 if (File.Exists(path) == false)
                 {
                     MessageBox.Show("系统文件被修改，请重新安装程序！");

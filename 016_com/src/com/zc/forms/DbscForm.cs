@@ -196,7 +196,7 @@ namespace com.zc.forms
                     NewTbwjFormFacade.addBzhjxx(tbwjbzhj, MisConstants.dbPath);
 
                     //路径
-                    filePath = fbd.SelectedPath + @"\";
+                    filePath = fbd.SelectedPath + Path.DirectorySeparatorChar;
                     //打包文件名
 
                     if(!string.IsNullOrEmpty(bdxx.Xmbh))
@@ -506,7 +506,7 @@ namespace com.zc.forms
 
                 //校验程序文件
                 string basePath = System.Windows.Forms.Application.StartupPath;
-                string filePath = System.Text.RegularExpressions.Regex.Split(basePath, "bin")[0] + @"\data\N05.dat";
+                string filePath = Path.Combine(System.Text.RegularExpressions.Regex.Split(basePath, "bin")[0], "data", "N05.dat");
                 if (!File.Exists(filePath))
                 {
                     MessageBox.Show("系统文件被修改，请重新安装程序！");

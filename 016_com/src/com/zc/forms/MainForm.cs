@@ -49,6 +49,11 @@ namespace com.zc.forms
             }
         }
 
+        private void miDbsc_Click(object sender, EventArgs e)
+        {
+            new DbscForm().ShowDialog(this);
+        }
+
         /// <summary>
         /// 解压投标项目包到工作目录，并加载目录
         /// </summary>
