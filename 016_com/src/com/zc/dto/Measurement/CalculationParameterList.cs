@@ -5,10 +5,10 @@ namespace com.zc.dto.Measurement
 {
     public class CalculationParameterList
     {
-        private List<CalculationItem> items;
+        private List<ZjcsMx> items;
 
         [XmlElementAttribute("ZjcsMx")]
-        public List<CalculationItem> Items
+        public List<ZjcsMx> Items
         {
             get
             {
