@@ -39,7 +39,7 @@ namespace com.zc.dto.Measurement
         /// <summary>
         /// 子目录
         /// </summary>
-        [XmlElement("Qdbt")]
+        [XmlElement("QdBt")]
         public BillSection ParentSection { get; set; }
 
         /// <summary>

@@ -13,49 +13,49 @@ namespace com.zc.dto.Settlement
         private double _Fl;
         private double _Je;
 
-        [XmlAttribute]
+        [XmlAttribute("Xh")]
         public string SequenceNo
         {
             get { return _Xh; }
             set { _Xh = value; }
         }
 
-        [XmlAttribute]
+        [XmlAttribute("Mc")]
         public string Name
         {
             get { return _Mc; }
             set { _Mc = value; }
         }
 
-        [XmlAttribute]
+        [XmlAttribute("Xmjz")]
         public double ItemValue
         {
             get { return _Xmjz; }
             set { _Xmjz = value; }
         }
 
-        [XmlAttribute]
+        [XmlAttribute("Fwnr")]
         public string ServiceContent
         {
             get { return _Fwnr; }
             set { _Fwnr = value; }
         }
 
-        [XmlAttribute]
+        [XmlAttribute("Jsjc")]
         public string CalcBase
         {
             get { return _Jsjc; }
             set { _Jsjc = value; }
         }
 
-       [XmlAttribute]
+       [XmlAttribute("Fl")]
         public double Rate
         {
             get { return _Fl; }
             set { _Fl = value; }
         }
 
-        [XmlAttribute]
+        [XmlAttribute("Je")]
         public double Amount
         {
             get { return _Je; }

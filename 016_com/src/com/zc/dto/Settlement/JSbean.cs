@@ -84,7 +84,7 @@ namespace com.zc.dto.Settlement
             set { bz = value; }
         }
 
-        [XmlElement("Qdmx")]
+        [XmlElement("QdMx")]
         public System.Collections.Generic.List<BillDetail> BillItems
         {
             get { return qdmx; }

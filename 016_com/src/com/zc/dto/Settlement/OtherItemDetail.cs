@@ -10,35 +10,35 @@ namespace com.zc.dto.Settlement
         private string _Xmlb;
         private string _Bz;
 
-         [XmlAttribute]
+         [XmlAttribute("Xh")]
         public string SequenceNo
         {
             get { return _Xh; }
             set { _Xh = value; }
         }
 
-         [XmlAttribute]
+         [XmlAttribute("Mc")]
         public string Name
         {
             get { return _Mc; }
             set { _Mc = value; }
         }
 
-         [XmlAttribute]
+         [XmlAttribute("Je")]
         public double Amount
         {
             get { return _Je; }
             set { _Je = value; }
         }
 
-       [XmlAttribute]
+       [XmlAttribute("Xmlb")]
         public string ItemCategory
         {
             get { return _Xmlb; }
             set { _Xmlb = value; }
         }
 
-        [XmlAttribute]
+        [XmlAttribute("Bz")]
         public string Remark
         {
             get { return _Bz; }
