@@ -168,11 +168,11 @@ namespace com.zc.model
                 }
 
 
-                MeasureItemSummary csxmqdjjhjb = heading.csxmqdjjhjb;
+                ItemListPricingTable csxmqdjjhjb = heading.csxmqdjjhjb;
                 Dictionary<String, double> map_csfy = new Dictionary<String, double>();
                 if (csxmqdjjhjb != null)
                 {
-                    Data data1 = csxmqdjjhjb.data;
+                    Data data1 = csxmqdjjhjb.DataSection;
                     if (data1 != null)
                     {
                         List<Row> listRow = data1.listRow;

@@ -6,7 +6,7 @@ using System.Security.Cryptography;
 using System.Text;
 using com.zc.common;
 using Setup.Dto;
-using Setup.Dto.shanghai;
+using com.zc.dto.shanghai;
 
 namespace com.zc.model
 {
