@@ -19,6 +19,7 @@ namespace com.zc.model
             }
             finally
             {
+                dao.Rollback();
                 dao.Close();
             }
         }
@@ -36,6 +37,7 @@ namespace com.zc.model
             }
             finally
             {
+                dao.Rollback();
                 dao.Close();
             }
         }
