@@ -347,8 +347,8 @@ namespace com.zc.model
             SQLiteParameter[] paramArray = new SQLiteParameter[]
             {
                 new SQLiteParameter("@id",id),
-                new SQLiteParameter("@bdid",""),
-                new SQLiteParameter("@xmid",""),
+                new SQLiteParameter("@bdid",bdxx.Bdid),
+                new SQLiteParameter("@xmid",bdxx.Xmid),
                 new SQLiteParameter("@wjlb",""),
                 new SQLiteParameter("@tbwjfj",mlid),
                 new SQLiteParameter("@xylb",""),
