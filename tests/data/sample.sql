@@ -9,5 +9,7 @@ INSERT INTO T_XM_TBMLFJ (id, xmid, tbmlid, pdfid, tbwjlx, qzzt, sxh, wjmc, wjlx)
 INSERT INTO T_XM_TBZD (id, mlid, zdmc, zdsm, sjlx, sxh) VALUES ('zd1', 'ml1', 'tbbj', '投标报价', 'Q', 1);
 INSERT INTO T_XM_TBSJ VALUES ('sj1', 1, 'ml1', 'tbbj', '1000000');
 INSERT INTO T_XM_PSHD VALUES ('hd1', 1, '技术评审', 60, 1);
-INSERT INTO T_XM_PSX VALUES ('psx1', 'hd1', 1);
+INSERT INTO T_XM_PSX VALUES ('psx1', 'hd1', 1, '施工组织设计');
+INSERT INTO T_XM_PSHD VALUES ('hd2', 1, '资格审查', 0, 2);
+INSERT INTO T_XM_SCX VALUES ('scx1', 'hd2', 1, '营业执照');
 INSERT INTO T_XM_DBSC VALUES ('dbsc1', 0, 0);

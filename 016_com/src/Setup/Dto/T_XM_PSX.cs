@@ -4,6 +4,7 @@ namespace Setup.Dto
     {
         public string Id { get; set; }
         public string Hdid { get; set; }
+        public string Psxmc { get; set; }
 
         public string[] GetKeyField()
         {

@@ -30,6 +30,7 @@ namespace com.zc.forms
         {
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.miOpen = new System.Windows.Forms.ToolStripMenuItem();
+            this.miTbxysy = new System.Windows.Forms.ToolStripMenuItem();
             this.splitContainer = new System.Windows.Forms.SplitContainer();
             this.tvTbml = new System.Windows.Forms.TreeView();
             this.lvTbzd = new System.Windows.Forms.ListView();
@@ -43,7 +44,8 @@ namespace com.zc.forms
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.miOpen});
+            this.miOpen,
+            this.miTbxysy});
             this.menuStrip.Name = "menuStrip";
             // 
             // miOpen
@@ -51,6 +53,12 @@ namespace com.zc.forms
             this.miOpen.Name = "miOpen";
             this.miOpen.Text = "打开投标项目";
             this.miOpen.Click += new System.EventHandler(this.miOpen_Click);
+            // 
+            // miTbxysy
+            // 
+            this.miTbxysy.Name = "miTbxysy";
+            this.miTbxysy.Text = "投标响应索引";
+            this.miTbxysy.Click += new System.EventHandler(this.miTbxysy_Click);
             // 
             // splitContainer
             // 
@@ -112,6 +120,7 @@ namespace com.zc.forms
 
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem miOpen;
+        private System.Windows.Forms.ToolStripMenuItem miTbxysy;
         private System.Windows.Forms.SplitContainer splitContainer;
         private System.Windows.Forms.TreeView tvTbml;
         private System.Windows.Forms.ListView lvTbzd;

@@ -49,6 +49,11 @@ namespace com.zc.forms
             }
         }
 
+        private void miTbxysy_Click(object sender, EventArgs e)
+        {
+            new TbxysyForm().ShowDialog(this);
+        }
+
         /// <summary>
         /// 解压投标项目包到工作目录，并加载目录
         /// </summary>
