@@ -13,3 +13,5 @@ INSERT INTO T_XM_PSX VALUES ('psx1', 'hd1', 1, '施工组织设计');
 INSERT INTO T_XM_PSHD VALUES ('hd2', 1, '资格审查', 0, 2);
 INSERT INTO T_XM_SCX VALUES ('scx1', 'hd2', 1, '营业执照');
 INSERT INTO T_XM_DBSC VALUES ('dbsc1', 0, 0);
+INSERT INTO T_XM_FXBJZD VALUES ('fz1', '名称'), ('fz2', '单价');
+INSERT INTO T_XM_GYSFXBJSJ VALUES ('fs3', 2, '名称', '水泥'), ('fs4', 2, '单价', '480'), ('fs1', 1, '名称', '钢筋'), ('fs2', 1, '单价', '4200');

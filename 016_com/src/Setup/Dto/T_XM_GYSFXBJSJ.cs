@@ -6,6 +6,8 @@ namespace Setup.Dto
     {
         public string Id { get; set; }
         public long Hh { get; set; }
+        public string Zdmc { get; set; }
+        public string Zdz { get; set; }
 
         public string[] GetKeyField()
         {

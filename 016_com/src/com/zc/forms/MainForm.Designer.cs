@@ -31,6 +31,7 @@ namespace com.zc.forms
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.miOpen = new System.Windows.Forms.ToolStripMenuItem();
             this.miTbxysy = new System.Windows.Forms.ToolStripMenuItem();
+            this.miFxbj = new System.Windows.Forms.ToolStripMenuItem();
             this.splitContainer = new System.Windows.Forms.SplitContainer();
             this.tvTbml = new System.Windows.Forms.TreeView();
             this.lvTbzd = new System.Windows.Forms.ListView();
@@ -45,7 +46,8 @@ namespace com.zc.forms
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.miOpen,
-            this.miTbxysy});
+            this.miTbxysy,
+            this.miFxbj});
             this.menuStrip.Name = "menuStrip";
             // 
             // miOpen
@@ -59,6 +61,12 @@ namespace com.zc.forms
             this.miTbxysy.Name = "miTbxysy";
             this.miTbxysy.Text = "投标响应索引";
             this.miTbxysy.Click += new System.EventHandler(this.miTbxysy_Click);
+            // 
+            // miFxbj
+            // 
+            this.miFxbj.Name = "miFxbj";
+            this.miFxbj.Text = "分项报价";
+            this.miFxbj.Click += new System.EventHandler(this.miFxbj_Click);
             // 
             // splitContainer
             // 
@@ -121,6 +129,7 @@ namespace com.zc.forms
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem miOpen;
         private System.Windows.Forms.ToolStripMenuItem miTbxysy;
+        private System.Windows.Forms.ToolStripMenuItem miFxbj;
         private System.Windows.Forms.SplitContainer splitContainer;
         private System.Windows.Forms.TreeView tvTbml;
         private System.Windows.Forms.ListView lvTbzd;

@@ -54,6 +54,11 @@ namespace com.zc.forms
             new TbxysyForm().ShowDialog(this);
         }
 
+        private void miFxbj_Click(object sender, EventArgs e)
+        {
+            new FxbjForm().ShowDialog(this);
+        }
+
         /// <summary>
         /// 解压投标项目包到工作目录，并加载目录
         /// </summary>
