@@ -1,3 +1,4 @@
+using System;
 using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
@@ -34,6 +35,20 @@ namespace BidTool.Tests
 
             form.delTbxysy("psx1", (string)entries.Items[0].Tag);
             Assert.Empty(entries.Items);
+            Assert.Empty(DbscFormFacade.listTbxysy());
+        }
+
+        [Fact]
+        public void AnIndexEntryIsRefusedWhenThePackageHasNoBidSection()
+        {
+            TestProject.Create();
+            using (SQLiteConnection conn = SqliteUtil.getConnection())
+            {
+                new SQLiteCommand("delete from T_XM_BDXX", conn).ExecuteNonQuery();
+            }
+
+            Exception ex = Assert.Throws<Exception>(() => new TbxysyForm().addTbxysy("psx1", "pdf2", 3));
+            Assert.Equal("标段信息不存在，请重新导入", ex.Message);
             Assert.Empty(DbscFormFacade.listTbxysy());
         }
     }
