@@ -30,6 +30,7 @@ namespace com.zc.forms
         {
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.miOpen = new System.Windows.Forms.ToolStripMenuItem();
+            this.miSign = new System.Windows.Forms.ToolStripMenuItem();
             this.splitContainer = new System.Windows.Forms.SplitContainer();
             this.tvTbml = new System.Windows.Forms.TreeView();
             this.lvTbzd = new System.Windows.Forms.ListView();
@@ -43,7 +44,8 @@ namespace com.zc.forms
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.miOpen});
+            this.miOpen,
+            this.miSign});
             this.menuStrip.Name = "menuStrip";
             // 
             // miOpen
@@ -51,6 +53,12 @@ namespace com.zc.forms
             this.miOpen.Name = "miOpen";
             this.miOpen.Text = "打开投标项目";
             this.miOpen.Click += new System.EventHandler(this.miOpen_Click);
+            // 
+            // miSign
+            // 
+            this.miSign.Name = "miSign";
+            this.miSign.Text = "签章";
+            this.miSign.Click += new System.EventHandler(this.miSign_Click);
             // 
             // splitContainer
             // 
@@ -114,6 +122,7 @@ namespace com.zc.forms
 
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem miOpen;
+        private System.Windows.Forms.ToolStripMenuItem miSign;
         private System.Windows.Forms.SplitContainer splitContainer;
         private System.Windows.Forms.TreeView tvTbml;
         private System.Windows.Forms.ListView lvTbzd;

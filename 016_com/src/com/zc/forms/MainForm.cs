@@ -49,6 +49,16 @@ namespace com.zc.forms
             }
         }
 
+        private void miSign_Click(object sender, EventArgs e)
+        {
+            if (!File.Exists(MisConstants.dbPath))
+            {
+                MessageBox.Show("请先打开投标项目！");
+                return;
+            }
+            new SignTbwjForm().ShowDialog(this);
+        }
+
         /// <summary>
         /// 解压投标项目包到工作目录，并加载目录
         /// </summary>
