@@ -33,6 +33,7 @@ namespace com.zc.forms
             this.miDbsc = new System.Windows.Forms.ToolStripMenuItem();
             this.miTbxysy = new System.Windows.Forms.ToolStripMenuItem();
             this.miFxbj = new System.Windows.Forms.ToolStripMenuItem();
+            this.miSign = new System.Windows.Forms.ToolStripMenuItem();
             this.splitContainer = new System.Windows.Forms.SplitContainer();
             this.tvTbml = new System.Windows.Forms.TreeView();
             this.lvTbzd = new System.Windows.Forms.ListView();
@@ -49,7 +50,8 @@ namespace com.zc.forms
             this.miOpen,
             this.miDbsc,
             this.miTbxysy,
-            this.miFxbj});
+            this.miFxbj,
+            this.miSign});
             this.menuStrip.Name = "menuStrip";
             // 
             // miOpen
@@ -75,6 +77,12 @@ namespace com.zc.forms
             this.miFxbj.Name = "miFxbj";
             this.miFxbj.Text = "分项报价";
             this.miFxbj.Click += new System.EventHandler(this.miFxbj_Click);
+            // 
+            // miSign
+            // 
+            this.miSign.Name = "miSign";
+            this.miSign.Text = "签章";
+            this.miSign.Click += new System.EventHandler(this.miSign_Click);
             // 
             // splitContainer
             // 
@@ -141,6 +149,7 @@ namespace com.zc.forms
         private System.Windows.Forms.ToolStripMenuItem miDbsc;
         private System.Windows.Forms.ToolStripMenuItem miTbxysy;
         private System.Windows.Forms.ToolStripMenuItem miFxbj;
+        private System.Windows.Forms.ToolStripMenuItem miSign;
         private System.Windows.Forms.SplitContainer splitContainer;
         private System.Windows.Forms.TreeView tvTbml;
         private System.Windows.Forms.ListView lvTbzd;
