@@ -94,12 +94,19 @@ namespace BidTool.Tests
         }
 
         [Fact]
-        public void ABadEncryptionModeStopsWithItsMessage()
+        public void BadEncryptionSettingsStopWithTheirMessages()
         {
             Environment.SetEnvironmentVariable("BIDTOOL_KEY_CATYPE", "TWCX");
             sql("update T_XM_BDXX set tbwjjmfs = 3");
             DialogAnswerer answers = DialogAnswerer.Package(outDir, "dbsc1");
             Assert.Contains("打包加密投标文件，投标文件加密方式不正确，请检查！", answers.Messages);
+
+            completeBid();
+            sql("update T_XM_BDXX set tbwjjmfs = 1");
+            answers = DialogAnswerer.Package(outDir, "dbsc1");
+            Assert.Contains("封装数字信封失败，代理机构CA交换证书不存在", answers.Messages);
+            Assert.Equal(-1, zt());
+            Assert.Empty(Directory.GetFiles(outDir));
         }
 
         [Theory]
