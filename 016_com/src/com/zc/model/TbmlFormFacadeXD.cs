@@ -4,6 +4,7 @@ using System.IO;
 using com.zc.common;
 using Setup.Dto;
 using com.zc.dto.Settlement;
+using BidInfo = Setup.Dto.BidInfo;
 
 namespace com.zc.model
 {
