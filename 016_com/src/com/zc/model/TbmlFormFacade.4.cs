@@ -71,7 +71,7 @@ namespace com.zc.model
                 String xmid = bdxx.Xmid;
                 String bdid = bdxx.Bdid;
                 QuantityListRecord gclqd = new QuantityListRecord();
-                gclqd.Id = tbmlfjid;
+                gclqd.Id = gclqdxywjid;
                 gclqd.Xmid = xmid;
                 gclqd.Cgwjid = cgwjid;
                 gclqd.Bdid = bdid;
