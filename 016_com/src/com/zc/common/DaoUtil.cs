@@ -209,6 +209,10 @@ namespace com.zc.common
 				PropertyInfo propertyInfo = propertyInfos[i];
 				// 每个字段修改的set语句
 				string onleSetSql = GetExactWhere(basePo, propertyInfo);
+				if (propertyInfo.PropertyType == typeof(double) && (double)propertyInfo.GetValue(basePo, null) != doubleEmpty)
+				{
+					onleSetSql = propertyInfo.Name + "=" + propertyInfo.GetValue(basePo, null);
+				}
 				if (onleSetSql != null)
 				{
 					if (set.Length == 0)
