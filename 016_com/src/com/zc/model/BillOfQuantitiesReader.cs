@@ -83,7 +83,7 @@ internal class BillOfQuantitiesReader
             TouBiaoXx tbjemx = null;
             // XM_TBXX
             List<TouBiaoXx> listTbxx = jingjiBiao.listTouBiaoXx;
-            if (listTbxx == null)
+            if (listTbxx == null || listTbxx.Count == 0)
             {
                 throw new Exception("解析工程量清单，投标信息不存在，请确认！");
             }
@@ -1346,7 +1346,7 @@ internal class BillOfQuantitiesReader
                     for (int j1 = 0; listQdxrcjhlMx != null && j1 < listQdxrcjhlMx.Count; j1++)
                     {
                         BillResourceItem qdxrcjhlMx = listQdxrcjhlMx[j1];
-                        ResourceSummaryItem rcjhzMx = mapRcjhzMx[qdxrcjhlMx.ResourceId];
+                        ResourceSummaryItem rcjhzMx = mapRcjhzMx.ContainsKey(qdxrcjhlMx.ResourceId) ? mapRcjhzMx[qdxrcjhlMx.ResourceId] : null;
                         //材料
                         T_XM_CLB clczQd = new T_XM_CLB();
                         clczQd.Id = Guid.NewGuid().ToString("N");

@@ -392,6 +392,7 @@ namespace com.zc.model
 											qtMx.Je = zljemxb.EstimatedAmount;
 											qtMx.Bz = zljemxb.Remark;
 											qtMx.Fylb = 21L;
+											qtMx.Gclqd = newGclqdid;
 											dao.Add(qtMx);
                                         }
                                     }
@@ -428,6 +429,7 @@ namespace com.zc.model
 											qtMx.Je = zygczgjb.Amount;
 											qtMx.Bz = zygczgjb.Remarks;
 											qtMx.Fylb = 24L;
+											qtMx.Gclqd = newGclqdid;
 											dao.Add(qtMx);
                                         }
                                     }

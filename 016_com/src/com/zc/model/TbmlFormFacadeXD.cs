@@ -84,7 +84,7 @@ namespace com.zc.model
                 tbxxOrg.Mlmc = jjb.ProjectName;
                 TouBiaoXx tbxx = null;
                 List<TouBiaoXx> listTbxx = jjb.listTouBiaoXx;
-                if (listTbxx == null)
+                if (listTbxx == null || listTbxx.Count == 0)
                 {
                     throw new Exception("投标信息不能为空！");
                 }
