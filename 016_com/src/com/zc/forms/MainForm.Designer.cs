@@ -30,6 +30,7 @@ namespace com.zc.forms
         {
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.miOpen = new System.Windows.Forms.ToolStripMenuItem();
+            this.miImportGclqd = new System.Windows.Forms.ToolStripMenuItem();
             this.miDbsc = new System.Windows.Forms.ToolStripMenuItem();
             this.miTbxysy = new System.Windows.Forms.ToolStripMenuItem();
             this.miFxbj = new System.Windows.Forms.ToolStripMenuItem();
@@ -48,6 +49,7 @@ namespace com.zc.forms
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.miOpen,
+            this.miImportGclqd,
             this.miDbsc,
             this.miTbxysy,
             this.miFxbj,
@@ -59,6 +61,12 @@ namespace com.zc.forms
             this.miOpen.Name = "miOpen";
             this.miOpen.Text = "打开投标项目";
             this.miOpen.Click += new System.EventHandler(this.miOpen_Click);
+            // 
+            // miImportGclqd
+            // 
+            this.miImportGclqd.Name = "miImportGclqd";
+            this.miImportGclqd.Text = "导入工程量清单";
+            this.miImportGclqd.Click += new System.EventHandler(this.miImportGclqd_Click);
             // 
             // miDbsc
             // 
@@ -146,6 +154,7 @@ namespace com.zc.forms
 
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem miOpen;
+        private System.Windows.Forms.ToolStripMenuItem miImportGclqd;
         private System.Windows.Forms.ToolStripMenuItem miDbsc;
         private System.Windows.Forms.ToolStripMenuItem miTbxysy;
         private System.Windows.Forms.ToolStripMenuItem miFxbj;

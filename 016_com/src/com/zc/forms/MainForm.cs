@@ -49,6 +49,30 @@ namespace com.zc.forms
             }
         }
 
+        private void miImportGclqd_Click(object sender, EventArgs e)
+        {
+            if (tvTbml.SelectedNode == null)
+            {
+                MessageBox.Show("请先选择投标目录！");
+                return;
+            }
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Title = "导入工程量清单";
+            ofd.Filter = "工程量清单|*.jltbx;*.bsx;*.hbtb;*.tbqd;*.13jt;*.entf;*.tbs;*.mdb";
+            if (ofd.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    importGclqd((TenderCatalog)tvTbml.SelectedNode.Tag, ofd.FileName);
+                }
+                catch (Exception ex)
+                {
+                    LogUtil.WriteLog("导入工程量清单失败", ex);
+                    MessageBox.Show(ex.Message);
+                }
+            }
+        }
+
         private void miDbsc_Click(object sender, EventArgs e)
         {
             new DbscForm().ShowDialog(this);
@@ -82,6 +106,48 @@ namespace com.zc.forms
             FileUtil.unZip(packagePath, MisConstants.filePath, MisConstants.password);
             Directory.CreateDirectory(MisConstants.xywjPath);
             loadTbml();
+        }
+
+        /// <summary>
+        /// 各格式工程量清单的解析方法（按扩展名）
+        /// </summary>
+        private static readonly Dictionary<string, Action<string, TenderCatalogAttachment>> gclqdReaders =
+            new Dictionary<string, Action<string, TenderCatalogAttachment>>(StringComparer.OrdinalIgnoreCase)
+        {
+            { ".jltbx", BillOfQuantitiesReader.read },
+            { ".bsx", GclqdReaderTj.ReadQuantityList },
+            { ".hbtb", TbmlFormFacade.ImportHbBoq },
+            { ".tbqd", TbmlFormFacade.upGclqd_Shanghai },
+            { ".13jt", TbmlFormFacade.ImportBillOfQuantities },
+            { ".entf", TbmlFormFacade.ImportBillOfQuantities },
+            { ".tbs", TbmlFormFacade.ImportQuantityList },
+            { ".mdb", TbmlFormFacade.ImportMdb },
+        };
+
+        /// <summary>
+        /// 导入工程量清单到目录：沿用目录的响应文件附件（无pdfid），没有则新建；解析后刷新目录
+        /// </summary>
+        internal void importGclqd(TenderCatalog tbml, string filePath)
+        {
+            Action<string, TenderCatalogAttachment> read;
+            if (!gclqdReaders.TryGetValue(Path.GetExtension(filePath), out read))
+            {
+                throw new Exception("不支持的工程量清单格式：" + Path.GetExtension(filePath));
+            }
+            TenderCatalogAttachment tbmlfj = MainFormFacade.listTbmlfj().Find(fj => tbml.Id.Equals(fj.Tbmlid) && string.IsNullOrEmpty(fj.Pdfid));
+            if (tbmlfj == null)
+            {
+                tbmlfj = new TenderCatalogAttachment();
+                tbmlfj.Id = Guid.NewGuid().ToString("N");
+                tbmlfj.Tbmlid = tbml.Id;
+                tbmlfj.Wjmc = Path.GetFileName(filePath);
+                tbmlfj.Qzzt = 0;
+                tbmlfj.Sxh = 0;
+                TbmlFormFacade.addTbmlfj(tbmlfj);
+            }
+            read(filePath, tbmlfj);
+            loadTbml();
+            tvTbml.SelectedNode = tvTbml.Nodes.Find(tbml.Id, true)[0];
         }
 
         /// <summary>

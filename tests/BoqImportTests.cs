@@ -1,0 +1,79 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using com.zc.common;
+using com.zc.forms;
+using com.zc.model;
+using Setup.Dto;
+using Xunit;
+
+namespace BidTool.Tests
+{
+    public class BoqImportTests
+    {
+        private static readonly TenderCatalog Tbml = new TenderCatalog { Id = "ml21" };
+
+        private static string Sample(string name)
+        {
+            return TestProject.RepoFile("tests", "data", "boq", name);
+        }
+
+        private static object Scalar(string sql)
+        {
+            using (SQLiteConnection conn = new SQLiteConnection("data source=" + MisConstants.dbPath))
+            {
+                conn.Open();
+                SQLiteCommand cmd = conn.CreateCommand();
+                cmd.CommandText = sql;
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        [Theory]
+        [InlineData("sample.jltbx", "安全文明施工费", 1000)]
+        [InlineData("sample.13jt", "安全文明施工费", 1000)]
+        [InlineData("sample.bsx", "安全文明施工费", 1000)]
+        [InlineData("sample.hbtb", "安全文明施工费", 1000)]
+        [InlineData("sample.tbqd", "夜间施工增加费", 1000)]
+        [InlineData("sample.tbs", "安全文明施工费", 0)]
+        public void TheMainWindowImportsEachFormatIntoTheSelectedCatalogEntry(string file, string measure, double sections)
+        {
+            TestProject.Create();
+            MainForm form = new MainForm();
+            form.loadTbml();
+            form.importGclqd(Tbml, Sample(file));
+
+            string gclqd = (string)Scalar("select id from T_XM_GCLQD where bdid = 'bd1' and xmid = 'xm1' and cgwjid = 'cgwj1'");
+            Assert.Equal("示例工程", Scalar("select mlmc from T_XM_ORG where mllb = 0 and fwbbm = -1 and gclqd = '" + gclqd + "'"));
+            Assert.Equal(1100.0, Scalar("select zzj from T_XM_ORG where mllb = 0 and fwbbm = -1"));
+            Assert.Equal(sections, Scalar("select total(zzj) from T_XM_ORG where mllb = 3"));
+            Assert.Equal(1000.0, Scalar("select zhhj from T_XM_QD where qdbm = '010101001001' and gcl = 100 and gclqd = '" + gclqd + "'"));
+            Assert.Equal(100.0, Scalar("select zhhj from T_XM_CS where mc = '" + measure + "' and gclqd = '" + gclqd + "'"));
+            Assert.Equal(1L, Scalar("select wcjd from T_XM_TBML where id = 'ml21'"));
+            string xywj = (string)Scalar("select xywj || '.' || tbwjlx from T_XM_TBMLFJ where tbmlid = 'ml21'");
+            Assert.Equal(Path.GetExtension(file), Path.GetExtension(xywj));
+            Assert.True(File.Exists(MisConstants.xywjPath + xywj));
+        }
+
+        [Fact]
+        public void AReadOnlyFileIsRefused()
+        {
+            string file = Path.Combine(TestProject.Create(), "sample.jltbx");
+            File.Copy(Sample("sample.jltbx"), file);
+            File.SetAttributes(file, FileAttributes.ReadOnly);
+            Exception e = Assert.Throws<Exception>(() => new MainForm().importGclqd(Tbml, file));
+            Assert.Equal("解析工程量清单，文件属性是只读，请确认！", e.Message);
+        }
+
+        [Fact]
+        public void WithoutTheBidSectionNothingIsImported()
+        {
+            TestProject.Create();
+            Scalar("delete from T_XM_BDXX");
+            Exception e = Assert.Throws<Exception>(() => new MainForm().importGclqd(Tbml, Sample("sample.hbtb")));
+            Assert.Equal("解析工程量清单，标段信息不存在，请确认！", e.Message);
+            Assert.Equal(0L, Scalar("select count(*) from T_XM_ORG"));
+            Assert.Equal(0L, Scalar("select wcjd from T_XM_TBML where id = 'ml21'"));
+        }
+    }
+}
