@@ -3,7 +3,6 @@ using System.Data.SQLite;
 using System.IO;
 using com.zc.common;
 using com.zc.forms;
-using com.zc.model;
 using Setup.Dto;
 using Xunit;
 
@@ -39,9 +38,7 @@ namespace BidTool.Tests
         public void TheMainWindowImportsEachFormatIntoTheSelectedCatalogEntry(string file, string measure, double sections)
         {
             TestProject.Create();
-            MainForm form = new MainForm();
-            form.loadTbml();
-            form.importGclqd(Tbml, Sample(file));
+            new MainForm().importGclqd(Tbml, Sample(file));
 
             string gclqd = (string)Scalar("select id from T_XM_GCLQD where bdid = 'bd1' and xmid = 'xm1' and cgwjid = 'cgwj1'");
             Assert.Equal("示例工程", Scalar("select mlmc from T_XM_ORG where mllb = 0 and fwbbm = -1 and gclqd = '" + gclqd + "'"));
