@@ -1,5 +1,4 @@
 using System;
-using System.Data.SQLite;
 using System.IO;
 using com.zc.common;
 using com.zc.forms;
@@ -17,17 +16,6 @@ namespace BidTool.Tests
             return TestProject.RepoFile("tests", "data", "boq", name);
         }
 
-        private static object Scalar(string sql)
-        {
-            using (SQLiteConnection conn = new SQLiteConnection("data source=" + MisConstants.dbPath))
-            {
-                conn.Open();
-                SQLiteCommand cmd = conn.CreateCommand();
-                cmd.CommandText = sql;
-                return cmd.ExecuteScalar();
-            }
-        }
-
         [Theory]
         [InlineData("sample.jltbx", "安全文明施工费", 1000)]
         [InlineData("sample.13jt", "安全文明施工费", 1000)]
@@ -40,14 +28,14 @@ namespace BidTool.Tests
             TestProject.Create();
             new MainForm().importGclqd(Tbml, Sample(file));
 
-            string gclqd = (string)Scalar("select id from T_XM_GCLQD where bdid = 'bd1' and xmid = 'xm1' and cgwjid = 'cgwj1'");
-            Assert.Equal("示例工程", Scalar("select mlmc from T_XM_ORG where mllb = 0 and fwbbm = -1 and gclqd = '" + gclqd + "'"));
-            Assert.Equal(1100.0, Scalar("select zzj from T_XM_ORG where mllb = 0 and fwbbm = -1"));
-            Assert.Equal(sections, Scalar("select total(zzj) from T_XM_ORG where mllb = 3"));
-            Assert.Equal(1000.0, Scalar("select zhhj from T_XM_QD where qdbm = '010101001001' and gcl = 100 and gclqd = '" + gclqd + "'"));
-            Assert.Equal(100.0, Scalar("select zhhj from T_XM_CS where mc = '" + measure + "' and gclqd = '" + gclqd + "'"));
-            Assert.Equal(1L, Scalar("select wcjd from T_XM_TBML where id = 'ml21'"));
-            string xywj = (string)Scalar("select xywj || '.' || tbwjlx from T_XM_TBMLFJ where tbmlid = 'ml21'");
+            string gclqd = (string)TestProject.Sql("select id from T_XM_GCLQD where bdid = 'bd1' and xmid = 'xm1' and cgwjid = 'cgwj1'");
+            Assert.Equal("示例工程", TestProject.Sql("select mlmc from T_XM_ORG where mllb = 0 and fwbbm = -1 and gclqd = '" + gclqd + "'"));
+            Assert.Equal(1100.0, TestProject.Sql("select zzj from T_XM_ORG where mllb = 0 and fwbbm = -1"));
+            Assert.Equal(sections, TestProject.Sql("select total(zzj) from T_XM_ORG where mllb = 3"));
+            Assert.Equal(1000.0, TestProject.Sql("select zhhj from T_XM_QD where qdbm = '010101001001' and gcl = 100 and gclqd = '" + gclqd + "'"));
+            Assert.Equal(100.0, TestProject.Sql("select zhhj from T_XM_CS where mc = '" + measure + "' and gclqd = '" + gclqd + "'"));
+            Assert.Equal(1L, TestProject.Sql("select wcjd from T_XM_TBML where id = 'ml21'"));
+            string xywj = (string)TestProject.Sql("select xywj || '.' || tbwjlx from T_XM_TBMLFJ where tbmlid = 'ml21'");
             Assert.Equal(Path.GetExtension(file), Path.GetExtension(xywj));
             Assert.True(File.Exists(MisConstants.xywjPath + xywj));
         }
@@ -66,11 +54,11 @@ namespace BidTool.Tests
         public void WithoutTheBidSectionNothingIsImported()
         {
             TestProject.Create();
-            Scalar("delete from T_XM_BDXX");
+            TestProject.Sql("delete from T_XM_BDXX");
             Exception e = Assert.Throws<Exception>(() => new MainForm().importGclqd(Tbml, Sample("sample.hbtb")));
             Assert.Equal("解析工程量清单，标段信息不存在，请确认！", e.Message);
-            Assert.Equal(0L, Scalar("select count(*) from T_XM_ORG"));
-            Assert.Equal(0L, Scalar("select wcjd from T_XM_TBML where id = 'ml21'"));
+            Assert.Equal(0L, TestProject.Sql("select count(*) from T_XM_ORG"));
+            Assert.Equal(0L, TestProject.Sql("select wcjd from T_XM_TBML where id = 'ml21'"));
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography.Pkcs;
@@ -25,24 +24,11 @@ namespace BidTool.Tests
         {
             outDir = Path.Combine(root, "out");
             Directory.CreateDirectory(outDir);
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PFX", TestProject.RepoFile("tests", "data", "key.pfx"));
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PASSWORD", "1234");
         }
 
         public void Dispose()
         {
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PFX", null);
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PASSWORD", null);
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_CATYPE", null);
-        }
-
-        private static void sql(string text)
-        {
-            using (SQLiteConnection conn = new SQLiteConnection("data source=" + MisConstants.dbPath))
-            {
-                conn.Open();
-                new SQLiteCommand(text, conn).ExecuteNonQuery();
-            }
+            TestProject.RemoveKey();
         }
 
         private static long zt()
@@ -53,7 +39,7 @@ namespace BidTool.Tests
         /// <summary>The sample bid made complete: every entry finished, its signed PDF present, the index made.</summary>
         private static void completeBid()
         {
-            sql("update T_XM_TBML set wcjd = 1; update T_XM_TBMLFJ set qzzt = 1;" +
+            TestProject.Sql("update T_XM_TBML set wcjd = 1; update T_XM_TBMLFJ set qzzt = 1;" +
                 "insert into T_XM_TBMLFJ (id, tbmlid, pdfid, tbwjlx, qzzt, sxh) values ('fj3', 'ml21', 'pdf3', 'pdf', 1, 3);" +
                 "insert into T_XM_TBXYSY (id, tbwjfj, psxid, sxh, page) values ('sy1', 'pdf2', 'psx1', 1, 1);");
             foreach (string pdf in new[] { "pdf1", "pdf2", "pdf3" })
@@ -66,7 +52,7 @@ namespace BidTool.Tests
         [Fact]
         public void WithoutAKeyPackagingStopsBeforeAnything()
         {
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PFX", null);
+            TestProject.RemoveKey();
             DialogAnswerer answers = DialogAnswerer.Package(outDir, "dbsc1");
             Assert.Contains("未检测到证书ukey", answers.Messages);
             Assert.Empty(Directory.GetFiles(outDir));
@@ -76,7 +62,7 @@ namespace BidTool.Tests
         [Fact]
         public void AnUnfinishedBidShowsTheChecklistAndStops()
         {
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_CATYPE", "MINETIA");
+            TestProject.InsertKey("MINETIA");
             MainForm.existsPsx = true;
             DialogAnswerer answers = DialogAnswerer.Package(outDir, "dbsc1");
             Assert.True(answers.ShowedChecklist);
@@ -85,7 +71,7 @@ namespace BidTool.Tests
             Assert.Empty(Directory.GetFiles(outDir));
 
             completeBid();
-            sql("update T_XM_TBMLFJ set qzzt = -1 where id = 'fj1'; delete from T_XM_TBXYSY;");
+            TestProject.Sql("update T_XM_TBMLFJ set qzzt = -1 where id = 'fj1'; delete from T_XM_TBXYSY;");
             DialogAnswerer.Package(outDir, "dbsc1");
             Assert.Equal(1, DbscForm.BidFileStatus["投标函PDF文件存在"]);
             Assert.Equal(-1, DbscForm.BidFileStatus["投标函PDF文件已签章"]);
@@ -96,13 +82,13 @@ namespace BidTool.Tests
         [Fact]
         public void BadEncryptionSettingsStopWithTheirMessages()
         {
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_CATYPE", "TWCX");
-            sql("update T_XM_BDXX set tbwjjmfs = 3");
+            TestProject.InsertKey("TWCX");
+            TestProject.Sql("update T_XM_BDXX set tbwjjmfs = 3");
             DialogAnswerer answers = DialogAnswerer.Package(outDir, "dbsc1");
             Assert.Contains("打包加密投标文件，投标文件加密方式不正确，请检查！", answers.Messages);
 
             completeBid();
-            sql("update T_XM_BDXX set tbwjjmfs = 1");
+            TestProject.Sql("update T_XM_BDXX set tbwjjmfs = 1");
             answers = DialogAnswerer.Package(outDir, "dbsc1");
             Assert.Contains("封装数字信封失败，代理机构CA交换证书不存在", answers.Messages);
             Assert.Equal(-1, zt());
@@ -116,7 +102,7 @@ namespace BidTool.Tests
         [InlineData("TWCX")]
         public void ACompleteBidIsPackedAndEncryptedForTheKeysCertificate(string caType)
         {
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_CATYPE", caType);
+            TestProject.InsertKey(caType);
             completeBid();
 
             DialogAnswerer answers = DialogAnswerer.Package(outDir, "dbsc1");

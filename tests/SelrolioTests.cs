@@ -10,21 +10,15 @@ namespace BidTool.Tests
     public class SelrolioTests : IDisposable
     {
         private const string Serial = "4C836A0968F62ACF27C79801795B43B2031A7639";
-        private readonly string pfx = Environment.GetEnvironmentVariable("BIDTOOL_KEY_PFX");
-        private readonly string password = Environment.GetEnvironmentVariable("BIDTOOL_KEY_PASSWORD");
-
         public void Dispose()
         {
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PFX", pfx);
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PASSWORD", password);
+            TestProject.RemoveKey();
         }
 
         [Fact]
         public void ListCertAndParseCertGiveTheKeysSubjectAndSerial()
         {
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PFX",
-                TestProject.RepoFile("tests", "data", "key.pfx"));
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PASSWORD", "1234");
+            TestProject.InsertKey("TWCX");
 
             Certificate cert = Assert.Single(ComBridge.listCert("MY"));
             Assert.Equal(Serial, cert.SerialNumber);
@@ -40,8 +34,7 @@ namespace BidTool.Tests
         [Fact]
         public void ListCertWithNoKeyInsertedListsNothing()
         {
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PFX", null);
-
+            TestProject.RemoveKey();
             Assert.Empty(ComBridge.listCert("MY"));
         }
     }

@@ -13,15 +13,9 @@ namespace BidTool.Tests
     [Collection("UsbKey")]
     public class SignTests : IDisposable
     {
-        private readonly string pfx = Environment.GetEnvironmentVariable("BIDTOOL_KEY_PFX");
-        private readonly string password = Environment.GetEnvironmentVariable("BIDTOOL_KEY_PASSWORD");
-        private readonly string caType = Environment.GetEnvironmentVariable("BIDTOOL_KEY_CATYPE");
-
         public void Dispose()
         {
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PFX", pfx);
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PASSWORD", password);
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_CATYPE", caType);
+            TestProject.RemoveKey();
         }
 
         private static string[][] rows(SignTbwjForm form)
@@ -52,9 +46,7 @@ namespace BidTool.Tests
             // no icon or OcxState in the form's resources: null, not a resource error
             Assert.Null(new ComponentResourceManager(signForm).GetObject("$this.Icon"));
             TestProject.Create();
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PFX", TestProject.RepoFile("tests", "data", "key.pfx"));
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PASSWORD", "1234");
-            Environment.SetEnvironmentVariable("BIDTOOL_KEY_CATYPE", ca);
+            TestProject.InsertKey(ca);
 
             using (SignTbwjForm form = new SignTbwjForm())
             {

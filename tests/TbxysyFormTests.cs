@@ -1,5 +1,4 @@
 using System;
-using System.Data.SQLite;
 using System.Linq;
 using System.Windows.Forms;
 using com.zc.common;
@@ -28,10 +27,7 @@ namespace BidTool.Tests
             ListView entries = (ListView)form.Controls.Find("lvTbxysy", true)[0];
             Assert.Equal(new[] { "商务文件", "商务文件.pdf", "3" }, entries.Items[0].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
             Assert.Equal("pdf2", DbscFormFacade.listTbxysy().Single().Tbwjfj);
-            using (SQLiteConnection conn = SqliteUtil.getConnection())
-            {
-                Assert.Equal("bd1", new SQLiteCommand("select bdid from T_XM_TBXYSY", conn).ExecuteScalar());
-            }
+            Assert.Equal("bd1", TestProject.Sql("select bdid from T_XM_TBXYSY"));
 
             form.delTbxysy("psx1", (string)entries.Items[0].Tag);
             Assert.Empty(entries.Items);
@@ -42,10 +38,7 @@ namespace BidTool.Tests
         public void AnIndexEntryIsRefusedWhenThePackageHasNoBidSection()
         {
             TestProject.Create();
-            using (SQLiteConnection conn = SqliteUtil.getConnection())
-            {
-                new SQLiteCommand("delete from T_XM_BDXX", conn).ExecuteNonQuery();
-            }
+            TestProject.Sql("delete from T_XM_BDXX");
 
             Exception ex = Assert.Throws<Exception>(() => new TbxysyForm().addTbxysy("psx1", "pdf2", 3));
             Assert.Equal("标段信息不存在，请重新导入", ex.Message);

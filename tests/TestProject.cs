@@ -36,5 +36,30 @@ namespace BidTool.Tests
             }
             return root;
         }
+
+        /// <summary>Runs SQL on the project's database; returns the first column of the first row.</summary>
+        public static object Sql(string text)
+        {
+            using (SQLiteConnection conn = new SQLiteConnection("data source=" + MisConstants.dbPath))
+            {
+                conn.Open();
+                return new SQLiteCommand(text, conn).ExecuteScalar();
+            }
+        }
+
+        /// <summary>Inserts the stand-in key (tests/data/key.pfx) reporting the given CA type.</summary>
+        public static void InsertKey(string caType)
+        {
+            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PFX", RepoFile("tests", "data", "key.pfx"));
+            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PASSWORD", "1234");
+            Environment.SetEnvironmentVariable("BIDTOOL_KEY_CATYPE", caType);
+        }
+
+        public static void RemoveKey()
+        {
+            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PFX", null);
+            Environment.SetEnvironmentVariable("BIDTOOL_KEY_PASSWORD", null);
+            Environment.SetEnvironmentVariable("BIDTOOL_KEY_CATYPE", null);
+        }
     }
 }
