@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using com.zc.common;
 using com.zc.forms;
@@ -34,6 +35,33 @@ namespace BidTool.Tests
             {
                 form.Show();
                 Assert.Equal(new[] { new[] { "投标函", "投标函.pdf", "未签章" }, new[] { "商务文件", "商务文件.pdf", "已签章" } }, rows(form));
+            }
+        }
+
+        [Fact]
+        public void TheMainWindowShowsTheNewSignedStateWhenSignCloses()
+        {
+            TestProject.Create();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                TreeView tree = (TreeView)main.Controls.Find("tvTbml", true)[0];
+                tree.SelectedNode = tree.Nodes.Find("ml1", true)[0];
+                Timer signAndClose = new Timer { Interval = 100 };
+                signAndClose.Tick += (s, e) =>
+                {
+                    Form sign = Application.OpenForms.OfType<SignTbwjForm>().FirstOrDefault();
+                    if (sign != null)
+                    {
+                        signAndClose.Stop();
+                        SignTbwjFormFacade.modTbmlfj(new TenderCatalogAttachment { Id = "fj1", Qzzt = 1 });
+                        sign.Close();
+                    }
+                };
+                signAndClose.Start();
+                ((ToolStripMenuItem)typeof(MainForm).GetField("miSign", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).PerformClick();
+
+                Assert.Equal("已签章", ((ListView)main.Controls.Find("lvTbmlfj", true)[0]).Items[0].SubItems[2].Text);
             }
         }
 

@@ -99,7 +99,7 @@ namespace com.zc.common
 				{
 					object fieldValue = propertyInfo.GetValue(baseObj, null);
 					// 如果类型是Int64就不拼接单引号
-					if (fieldValue != null)
+					if (fieldValue != null && (long)fieldValue != longEmpty)
 					{
 						valuesSB.Append(Int64.Parse(fieldValue.ToString()));
 					}

@@ -96,6 +96,10 @@ namespace com.zc.forms
                 return;
             }
             new SignTbwjForm().ShowDialog(this);
+            if (tvTbml.SelectedNode != null)
+            {
+                showTbml((TenderCatalog)tvTbml.SelectedNode.Tag);
+            }
         }
 
         /// <summary>
@@ -125,7 +129,7 @@ namespace com.zc.forms
         };
 
         /// <summary>
-        /// 导入工程量清单到目录：沿用目录的响应文件附件（无pdfid），没有则新建；解析后刷新目录
+        /// 导入工程量清单到目录：沿用目录的响应文件附件（无pdfid），没有则解析成功后新建；附件以所导入文件命名；解析后刷新目录
         /// </summary>
         internal void importGclqd(TenderCatalog tbml, string filePath)
         {
@@ -135,17 +139,21 @@ namespace com.zc.forms
                 throw new Exception("不支持的工程量清单格式：" + Path.GetExtension(filePath));
             }
             TenderCatalogAttachment tbmlfj = MainFormFacade.listTbmlfj().Find(fj => tbml.Id.Equals(fj.Tbmlid) && string.IsNullOrEmpty(fj.Pdfid));
-            if (tbmlfj == null)
+            bool isNew = tbmlfj == null;
+            if (isNew)
             {
                 tbmlfj = new TenderCatalogAttachment();
                 tbmlfj.Id = Guid.NewGuid().ToString("N");
                 tbmlfj.Tbmlid = tbml.Id;
-                tbmlfj.Wjmc = Path.GetFileName(filePath);
                 tbmlfj.Qzzt = 0;
                 tbmlfj.Sxh = 0;
+            }
+            tbmlfj.Wjmc = Path.GetFileName(filePath);
+            read(filePath, tbmlfj);
+            if (isNew)
+            {
                 TbmlFormFacade.addTbmlfj(tbmlfj);
             }
-            read(filePath, tbmlfj);
             loadTbml();
             tvTbml.SelectedNode = tvTbml.Nodes.Find(tbml.Id, true)[0];
         }

@@ -543,7 +543,7 @@ namespace com.zc.model
                                         unqd.Gclqd = gclqdxywjid;
                                         unqd.Wjyt = wjyt;
                                         unqd.Wbbm = ++cs_wbbm;
-                                        unqd.Fwbbm = xmcs_dwgc.Wbbm;
+                                        unqd.Fwbbm = csxm_qt.Wbbm;
                                         unqd.Orgbm = dw_org.Wbbm;
                                         unqd.Gclqd = gclqdxywjid;
                                         unqd.Mc = zjcszm.ItemTitle;
@@ -1364,7 +1364,7 @@ namespace com.zc.model
                                     unqd.Gclqd = gclqdxywjid;
                                     unqd.Wjyt = wjyt;
                                     unqd.Wbbm = ++cs_wbbm;
-                                    unqd.Fwbbm = xmcs_dwgc.Wbbm;
+                                    unqd.Fwbbm = csxm_qt.Wbbm;
                                     unqd.Orgbm = dxcs_orgbm;
                                     unqd.Gclqd = gclqdxywjid;
                                     unqd.Mc = zjcszm.ItemTitle;

@@ -27,6 +27,11 @@ namespace com.zc.model
             {
                 throw new Exception("解析工程量清单，采购文件信息不存在，请确认！");
             }
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                // Mono的OleDbConnection构造即抛错，其终结器再抛错会结束程序：不创建
+                throw new Exception("解析工程量清单，本机的OleDb未实现（OleDb is not implemented.），无法读取Access文件，请确认！");
+            }
             string xywj = Guid.NewGuid().ToString("N");
             string xywjFile = MisConstants.xywjPath + xywj + ".mdb";
             BaseDao baseDao = new BaseDao(DaoUtil.GetConnection());
