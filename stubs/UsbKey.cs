@@ -3,13 +3,13 @@
 // environment variable BIDTOOL_KEY_PFX (password in BIDTOOL_KEY_PASSWORD); BIDTOOL_KEY_CATYPE names
 // the CA whose middleware the key reports (SDCA, MINETIA, MIDEBEX or TWCX). No setting or no file:
 // no key is inserted. What the key and its middleware do (list, export, envelope, SM4 file encryption)
-// is done here with .NET's crypto, for the CA stand-ins.
+// is done here with .NET's crypto (the envelope with BouncyCastle), for the CA stand-ins.
 using System;
 using System.IO;
-using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using com.zc.common;
+using Org.BouncyCastle.Cms;
 
 namespace stubs
 {
@@ -44,12 +44,13 @@ namespace stubs
             return cert != null && cert.Thumbprint.Equals(certId, StringComparison.OrdinalIgnoreCase) ? Convert.ToBase64String(cert.RawData) : "";
         }
 
-        /// <summary>Digital envelope (PKCS#7 EnvelopedData, Base64) of data for the Base64 certificate's public key.</summary>
+        /// <summary>Digital envelope (PKCS#7 EnvelopedData, Base64) of data for the Base64 certificate's public key.
+        /// BouncyCastle writes it: Mono's EnvelopedCms wraps id-data content in an extra OCTET STRING.</summary>
         public static string Seal(string b64Cert, string data)
         {
-            EnvelopedCms cms = new EnvelopedCms(new ContentInfo(Encoding.ASCII.GetBytes(data)));
-            cms.Encrypt(new CmsRecipient(new X509Certificate2(Convert.FromBase64String(b64Cert))));
-            return Convert.ToBase64String(cms.Encode());
+            CmsEnvelopedDataGenerator envelope = new CmsEnvelopedDataGenerator();
+            envelope.AddKeyTransRecipient(new Org.BouncyCastle.X509.X509Certificate(Convert.FromBase64String(b64Cert)));
+            return Convert.ToBase64String(envelope.Generate(new CmsProcessableByteArray(Encoding.ASCII.GetBytes(data)), CmsEnvelopedGenerator.DesEde3Cbc).GetEncoded());
         }
 
         /// <summary>Encrypts inFile into outFile with SM4 (ECB, PKCS#7 padding) under a 16-character session key.</summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Web.Script.Serialization;
@@ -10,6 +9,8 @@ using com.zc.common;
 using com.zc.forms;
 using com.zc.model;
 using Ionic.Zip;
+using Org.BouncyCastle.Cms;
+using Org.BouncyCastle.Security;
 using Xunit;
 
 namespace BidTool.Tests
@@ -123,10 +124,11 @@ namespace BidTool.Tests
             Assert.Equal(key.SerialNumber, head["zsxlh"]);
             Assert.Equal(FileUtil.getFileMD5(Path.Combine(outDir, name + "(未加密).zcx")), head["zcxMD5"]);
 
-            EnvelopedCms envelope = new EnvelopedCms();
-            envelope.Decode(Convert.FromBase64String((string)head["szxf"]));
-            envelope.Decrypt(new X509Certificate2Collection(key));
-            byte[] body = new Sm4().crypt(envelope.ContentInfo.Content, 0, enc.Skip(2048).ToArray());
+            // a standard PKCS#7 reader (not EnvelopedCms, which strips Mono's extra wrapping) gets the session key itself
+            CmsEnvelopedData envelope = new CmsEnvelopedData(Convert.FromBase64String((string)head["szxf"]));
+            byte[] sessionKey = envelope.GetRecipientInfos().GetRecipients().Single().GetContent(DotNetUtilities.GetRsaKeyPair(key.GetRSAPrivateKey()).Private);
+            Assert.Matches("^[\\x21-\\x7e]{16}$", Encoding.ASCII.GetString(sessionKey));
+            byte[] body = new Sm4().crypt(sessionKey, 0, enc.Skip(2048).ToArray());
             using (ZipFile zip = ZipFile.Read(new MemoryStream(body)))
             {
                 Assert.Contains("db/data.db", zip.EntryFileNames);
