@@ -31,6 +31,7 @@ namespace BidTool.Tests
                 DaoUtil.BuildSelect(new TenderCatalog { Mllb = 20 }, "order by sxh").ToString());
             Assert.Equal("update T_XM_DBSC set Id='a''b',Zt=-1 where Id='a''b'",
                 DaoUtil.BuildUpdate(new T_XM_DBSC { Id = "a'b", Zt = -1 }).ToString());
+            Assert.Contains("'a''b'", DaoUtil.BuildInsert(new T_XM_DBSC { Id = "a'b" }).ToString());
             Assert.Equal("delete from T_XM_GYSFXBJSJ ", DaoUtil.BuildDel(new T_XM_GYSFXBJSJ()).ToString());
         }
 

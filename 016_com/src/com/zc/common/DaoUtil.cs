@@ -86,7 +86,7 @@ namespace com.zc.common
 					{
 						string value = fieldValue.ToString();
 						// 处理一下sql注入问题
-						value = value.Replace("'", "");
+						value = value.Replace("'", "''");
 						valuesSB.Append("'" + value + "'");
 					}
 					else
@@ -338,7 +338,7 @@ namespace com.zc.common
 			for (int i = 0; i < fieldNameArr.Length; i++)
 			{
 				String keyFieldName = fieldNameArr[i];
-				String keyFieldValue = basePo.GetType().GetProperty(keyFieldName).GetValue(basePo, null).ToString();
+				String keyFieldValue = Convert.ToString(basePo.GetType().GetProperty(keyFieldName).GetValue(basePo, null));
 				return keyFieldValue.Length == 0 || keyFieldValue == null;
 			}
 			return false;
