@@ -104,6 +104,7 @@ namespace com.zc.common
             
         public static void SetCertificatePolicy()
         {
+            ServicePointManager.ServerCertificateValidationCallback -= RemoteCertificateValidate;
             ServicePointManager.ServerCertificateValidationCallback += RemoteCertificateValidate;
         }
 
