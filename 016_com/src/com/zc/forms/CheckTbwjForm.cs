@@ -29,13 +29,13 @@ namespace com.zc.forms
             {
                 //解密HTML文件 并加载
                 string startPath = Application.StartupPath;
-                string path = Path.Combine(Regex.Split(startPath, "bin")[0], "data", "N06.dat");
+                string path = Path.Combine(Regex.Split(startPath, @"[\\/]bin(?:[\\/]|$)")[0], "data", "N06.dat");
                 if (File.Exists(path) == false)
                 {
                     MessageBox.Show("系统文件被修改，请重新安装程序！");
                     return;
                 }
-                fileStream = new FileStream(path, FileMode.Open);
+                fileStream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
                 byte[] b = new byte[fileStream.Length];
                 fileStream.Read(b, 0, b.Length);
                 Sm4 sm4 = new Sm4();

@@ -506,14 +506,14 @@ namespace com.zc.forms
 
                 //校验程序文件
                 string basePath = System.Windows.Forms.Application.StartupPath;
-                string filePath = Path.Combine(System.Text.RegularExpressions.Regex.Split(basePath, "bin")[0], "data", "N05.dat");
+                string filePath = Path.Combine(System.Text.RegularExpressions.Regex.Split(basePath, @"[\\/]bin(?:[\\/]|$)")[0], "data", "N05.dat");
                 if (!File.Exists(filePath))
                 {
                     MessageBox.Show("系统文件被修改，请重新安装程序！");
                     return;
                 }
 
-                fs1 = new System.IO.FileStream(filePath, System.IO.FileMode.Open);
+                fs1 = new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
                 byte[] fileByte = new byte[fs1.Length];
                 fs1.Read(fileByte, 0, fileByte.Length);
 
