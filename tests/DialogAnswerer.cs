@@ -37,6 +37,11 @@ namespace BidTool.Tests
             form.Shown += (s, e) => new Thread(() =>
             {
                 form.ksdbThreading("{\"data\":[{\"dbscid\":\"" + dbscid + "\"}]}");
+                // the job ends by reloading the page on the window's thread; close the window as a user would, once no dialog is left open
+                while (!(bool)form.Invoke(new Func<bool>(() => Application.OpenForms.Count == 1)))
+                {
+                    Thread.Sleep(100);
+                }
                 form.BeginInvoke(new Action(form.Close));
             }).Start();
             Application.Run(form);

@@ -37,13 +37,14 @@ namespace BidTool.Tests
             return DbscFormFacade.listDbsc().Single().Zt;
         }
 
-        /// <summary>The sample bid made complete: every entry finished, its signed PDF present, the index made.</summary>
+        /// <summary>The sample bid made complete: every entry finished, with two signed PDFs present, the index made.</summary>
         private static void completeBid()
         {
             TestProject.Sql("update T_XM_TBML set wcjd = 1; update T_XM_TBMLFJ set qzzt = 1;" +
-                "insert into T_XM_TBMLFJ (id, tbmlid, pdfid, tbwjlx, qzzt, sxh) values ('fj3', 'ml21', 'pdf3', 'pdf', 1, 3);" +
-                "insert into T_XM_TBXYSY (id, tbwjfj, psxid, sxh, page) values ('sy1', 'pdf2', 'psx1', 1, 1);");
-            foreach (string pdf in new[] { "pdf1", "pdf2", "pdf3" })
+                "insert into T_XM_TBMLFJ (id, tbmlid, pdfid, tbwjlx, qzzt, sxh) values ('fj3', 'ml21', 'pdf3', 'pdf', 1, 3)," +
+                " ('fj4', 'ml1', 'pdf4', 'pdf', 1, 4), ('fj5', 'ml2', 'pdf5', 'pdf', 1, 5), ('fj6', 'ml21', 'pdf6', 'pdf', 1, 6);" +
+                "insert into T_XM_TBXYSY (id, tbwjfj, psxid, sxh, page) values ('sy1', 'pdf2', 'psx1', 1, 1), ('sy2', 'pdf5', 'psx1', 2, 1);");
+            foreach (string pdf in new[] { "pdf1", "pdf2", "pdf3", "pdf4", "pdf5", "pdf6" })
             {
                 File.WriteAllText(MisConstants.xywjPath + pdf + ".pdf", "%PDF " + pdf);
             }

@@ -467,7 +467,7 @@ namespace com.zc.forms
                 }
                 this.delFile(encPath);
                 this.delFile(tempPath);
-                this.refresh();
+                this.BeginInvoke(new MethodInvoker(this.refresh));
             }
         }
         #endregion 执行打包
@@ -498,6 +498,11 @@ namespace com.zc.forms
          * */
         public void refresh()
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new MethodInvoker(this.refresh));
+                return;
+            }
             FileStream fs1 = null;
 
             try
@@ -772,9 +777,9 @@ namespace com.zc.forms
                                 if (string.IsNullOrEmpty(pdfid))
                                 {
                                     //目录附件pdf文件不存在
-                                    sdTbwj.Add(mlmc + "PDF文件存在", -1);
+                                    sdTbwj[mlmc + "PDF文件存在"] = -1;
                                     //目录附件pdf文件不存在 不校验签章
-                                    sdTbwj.Add(mlmc + "PDF文件已签章", -1);
+                                    sdTbwj[mlmc + "PDF文件已签章"] = -1;
                                     break;
                                 }
 
@@ -782,23 +787,23 @@ namespace com.zc.forms
                                 if (!File.Exists(filePath))
                                 {
                                     //目录附件pdf文件不存在
-                                    sdTbwj.Add(mlmc + "PDF文件存在", -1);
+                                    sdTbwj[mlmc + "PDF文件存在"] = -1;
                                     //目录附件pdf文件不存在 不校验签章
-                                    sdTbwj.Add(mlmc + "PDF文件已签章", -1);
+                                    sdTbwj[mlmc + "PDF文件已签章"] = -1;
                                     break;
                                 }
-                                sdTbwj.Add(mlmc + "PDF文件存在", 1);
+                                sdTbwj[mlmc + "PDF文件存在"] = 1;
 
                                 //目录附件pdf文件已签章
                                 long qzzt = mlfj.Qzzt;
                                 if (qzzt == 1)
                                 {
-                                    sdTbwj.Add(mlmc + "PDF文件已签章", 1);
+                                    sdTbwj[mlmc + "PDF文件已签章"] = 1;
                                 }
                                 else
                                 {
                                     //目录附件pdf文件未签章
-                                    sdTbwj.Add(mlmc + "PDF文件已签章", -1);
+                                    sdTbwj[mlmc + "PDF文件已签章"] = -1;
                                     break;
                                 }
                             }
@@ -844,14 +849,14 @@ namespace com.zc.forms
                                 if (string.IsNullOrEmpty(pdfid))
                                 {
                                     //目录附件pdf文件不存在
-                                    sdTbwj.Add(mlmc + "PDF文件存在", -1);
+                                    sdTbwj[mlmc + "PDF文件存在"] = -1;
                                     //目录附件pdf文件不存在 不校验签章
-                                    sdTbwj.Add(mlmc + "PDF文件已签章", -1);
+                                    sdTbwj[mlmc + "PDF文件已签章"] = -1;
 
                                     //目录附件pdf文件不存在
                                     if (MainForm.existsPsx)
                                     {
-                                        sdTbwj.Add(mlmc + "已制作投标响应索引", -1);
+                                        sdTbwj[mlmc + "已制作投标响应索引"] = -1;
                                     }
                                     break;
                                 }
@@ -860,24 +865,24 @@ namespace com.zc.forms
                                 if (!File.Exists(filePath))
                                 {
                                     //目录附件pdf文件不存在
-                                    sdTbwj.Add(mlmc + "PDF文件存在", -1);
+                                    sdTbwj[mlmc + "PDF文件存在"] = -1;
                                     //目录附件pdf文件不存在 不校验签章
-                                    sdTbwj.Add(mlmc + "PDF文件已签章", -1);
+                                    sdTbwj[mlmc + "PDF文件已签章"] = -1;
 
                                     //目录附件pdf文件不存在
                                     if (MainForm.existsPsx)
                                     {
-                                        sdTbwj.Add(mlmc + "已制作投标响应索引", -1);
+                                        sdTbwj[mlmc + "已制作投标响应索引"] = -1;
                                     }
                                     break;
                                 }
-                                sdTbwj.Add(mlmc + "PDF文件存在", 1);
+                                sdTbwj[mlmc + "PDF文件存在"] = 1;
 
                                 //目录附件pdf文件已签章
                                 long qzzt = mlfj.Qzzt;
                                 if (qzzt == 1)
                                 {
-                                    sdTbwj.Add(mlmc + "PDF文件已签章", 1);
+                                    sdTbwj[mlmc + "PDF文件已签章"] = 1;
 
                                     //是否制作响应索引
                                     if (MainForm.existsPsx)
@@ -887,23 +892,23 @@ namespace com.zc.forms
                                         sdTbxysy.TryGetValue(pdfid, out tempxysys);
                                         if (tempxysys == null || tempxysys.Count == 0)
                                         {
-                                            sdTbwj.Add(mlmc + "已制作投标响应索引", -1);
+                                            sdTbwj[mlmc + "已制作投标响应索引"] = -1;
                                             break;
                                         }
                                         else
                                         {
-                                            sdTbwj.Add(mlmc + "已制作投标响应索引", 1);
+                                            sdTbwj[mlmc + "已制作投标响应索引"] = 1;
                                         }
                                     }
                                 }
                                 else
                                 {
                                     //目录附件pdf文件未签章
-                                    sdTbwj.Add(mlmc + "PDF文件已签章", -1);
+                                    sdTbwj[mlmc + "PDF文件已签章"] = -1;
                                     //目录附件pdf文件不存在
                                     if (MainForm.existsPsx)
                                     {
-                                        sdTbwj.Add(mlmc + "已制作投标响应索引", -1);
+                                        sdTbwj[mlmc + "已制作投标响应索引"] = -1;
                                     }
                                     break;
                                 }
@@ -942,7 +947,7 @@ namespace com.zc.forms
                                 if (string.IsNullOrEmpty(file))
                                 {
                                     //目录附件pdf响应文件不存在
-                                    sdTbwj.Add(mlmc + "响应文件存在", -1);
+                                    sdTbwj[mlmc + "响应文件存在"] = -1;
                                     break;
                                 }
 
@@ -950,21 +955,21 @@ namespace com.zc.forms
                                 if (!File.Exists(filePath))
                                 {
                                     //目录附件pdf响应文件不存在
-                                    sdTbwj.Add(mlmc + "响应文件存在", -1);
+                                    sdTbwj[mlmc + "响应文件存在"] = -1;
                                     break;
                                 }
-                                sdTbwj.Add(mlmc + "响应文件存在", 1);
+                                sdTbwj[mlmc + "响应文件存在"] = 1;
 
                                 double fjtbh = DbscFormFacade.GetBidTotal();
                                 double fjgclqdZj = DbscFormFacade.GetBillTotal();
 
                                 if (fjtbh == fjgclqdZj)
                                 {
-                                    sdTbwj.Add("投标一览表中的价格和工程量清单中的工程造价一致", 1);
+                                    sdTbwj["投标一览表中的价格和工程量清单中的工程造价一致"] = 1;
                                 }
                                 else
                                 {
-                                    sdTbwj.Add("投标一览表中的价格(" + fjtbh + ")和工程量清单中的工程造价(" + fjgclqdZj + ")一致", -2);
+                                    sdTbwj["投标一览表中的价格(" + fjtbh + ")和工程量清单中的工程造价(" + fjgclqdZj + ")一致"] = -2;
                                 }
                             }
                         }
@@ -1033,7 +1038,7 @@ namespace com.zc.forms
                                     if (string.IsNullOrEmpty(pdfid))
                                     {
                                         //目录附件pdf文件不存在
-                                        sdTbwj.Add(mlmc + "PDF文件存在", -1);
+                                        sdTbwj[mlmc + "PDF文件存在"] = -1;
                                         break;
                                     }
 
@@ -1041,10 +1046,10 @@ namespace com.zc.forms
                                     if (!File.Exists(filePath))
                                     {
                                         //目录附件pdf文件不存在
-                                        sdTbwj.Add(mlmc + "PDF文件存在", -1);
+                                        sdTbwj[mlmc + "PDF文件存在"] = -1;
                                         break;
                                     }
-                                    sdTbwj.Add(mlmc + "PDF文件存在", 1);
+                                    sdTbwj[mlmc + "PDF文件存在"] = 1;
                                 }
                             }
                         }
@@ -1079,9 +1084,9 @@ namespace com.zc.forms
                                     if (string.IsNullOrEmpty(pdfid))
                                     {
                                         //目录附件pdf文件不存在
-                                        sdTbwj.Add(mlmc + "PDF文件存在", -1);
+                                        sdTbwj[mlmc + "PDF文件存在"] = -1;
                                         //目录附件pdf文件不存在 不校验签章
-                                        sdTbwj.Add(mlmc + "PDF文件已签章", -1);
+                                        sdTbwj[mlmc + "PDF文件已签章"] = -1;
                                         break;
                                     }
 
@@ -1089,23 +1094,23 @@ namespace com.zc.forms
                                     if (!File.Exists(filePath))
                                     {
                                         //目录附件pdf文件不存在
-                                        sdTbwj.Add(mlmc + "PDF文件存在", -1);
+                                        sdTbwj[mlmc + "PDF文件存在"] = -1;
                                         //目录附件pdf文件不存在 不校验签章
-                                        sdTbwj.Add(mlmc + "PDF文件已签章", -1);
+                                        sdTbwj[mlmc + "PDF文件已签章"] = -1;
                                         break;
                                     }
-                                    sdTbwj.Add(mlmc + "PDF文件存在", 1);
+                                    sdTbwj[mlmc + "PDF文件存在"] = 1;
 
                                     //目录附件pdf文件已签章
                                     long qzzt = mlfj.Qzzt;
                                     if (qzzt == 1)
                                     {
-                                        sdTbwj.Add(mlmc + "PDF文件已签章", 1);
+                                        sdTbwj[mlmc + "PDF文件已签章"] = 1;
                                     }
                                     else
                                     {
                                         //目录附件pdf文件未签章
-                                        sdTbwj.Add(mlmc + "PDF文件已签章", -1);
+                                        sdTbwj[mlmc + "PDF文件已签章"] = -1;
                                         break;
                                     }
                                 }
