@@ -36,7 +36,7 @@ namespace com.zc.forms
                 return;
             }
 
-            if(axSPApplication.CommandBars.Count < 18)
+            if(axSPApplication.CommandBars.Count < 19)
             {
                 MessageBox.Show("初始化签章组件失败，签章软件版本不正确，请重新安装签章软件！");
                 this.Close();
