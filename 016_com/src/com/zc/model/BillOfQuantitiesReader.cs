@@ -807,7 +807,7 @@ internal class BillOfQuantitiesReader
                                                 zytgzjxasclalfmx.Fwbbm = qtgc.Wbbm;
                                                 zytgzjxasclalfmx.Orgbm = dwxm.Wbbm;
                                                 zytgzjxasclalfmx.Mc = zcbfwfMx.Mc;
-                                                zytgzjxasclalfmx.Fylb = 24;
+                                                zytgzjxasclalfmx.Fylb = 40;
                                                 zytgzjxasclalfmx.Je = zcbfwfMx.Je;
                                                 zytgzjxasclalfmx.Nr = zcbfwfMx.Fwnr;
                                                 zytgzjxasclalfmx.Fl = zcbfwfMx.Fl;
@@ -892,6 +892,7 @@ internal class BillOfQuantitiesReader
                             //规费汇总
                             //取出对应的规费数据即可
                             long dwgfZj = -1;
+                            isDwghzt = false;
                             if (Fywj != null && Fywj.Count > 0)
                             {
                                 List<ExpenseFileItem> listFywjMx = Fywj[0].listFywjMx;
