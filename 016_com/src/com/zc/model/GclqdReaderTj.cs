@@ -505,7 +505,7 @@ namespace com.zc.model
                                     cs1.Gclqd = gclqdid;
                                     cs1.Wjyt = wjyt;
                                     cs1.Wbbm = ++wbbm_cs;
-                                    cs1.Fwbbm = cs.Wbbm;
+                                    cs1.Fwbbm = cs == null ? -1 : cs.Wbbm;
                                     cs1.Orgbm = orgbm_zygc;
                                     cs1.Mc = name;
                                     cs1.Gclqd = gclqdid;
