@@ -80,6 +80,8 @@ namespace com.zc.model
                 o_t_Xm_Tbsj.Zdmc = reader["zdmc"] == DBNull.Value ? null : (String)reader["zdmc"];
                 o_t_Xm_Tbsj.Zdz = reader["zdz"] == DBNull.Value ? null : (String)reader["zdz"];
             }
+            reader.Close();
+            SqliteUtil.closeConnection(conn);
             return o_t_Xm_Tbsj;
         }
 
@@ -156,6 +158,8 @@ namespace com.zc.model
                 }
             }
 
+            reader.Close();
+            SqliteUtil.closeConnection(conn);
             return o_t_Xm_Tbzd;
         }
 
