@@ -18,6 +18,7 @@ namespace com.zc.model
             catch (Exception)
             {
                 baseDao.Rollback();
+                throw;
             }
             finally 
             {
