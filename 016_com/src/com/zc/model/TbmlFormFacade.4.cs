@@ -1604,7 +1604,7 @@ namespace com.zc.model
                                 baseDao.Add(m);
                             }
 
-                            dwgcqtfy_dx = dwgcqtfy_dx + dwgczlje_dx;
+                            dwgcqtfy_dx = dwgcqtfy_dx + hj_gc_qt_zlje_dx;
                             zhhj_qt_dxgcqt = zhhj_qt_dxgcqt + hj_gc_qt_zlje_dx;
                             qt.Je = hj_gc_qt_zlje_dx;
                             baseDao.Add(qt);
@@ -1680,6 +1680,8 @@ namespace com.zc.model
                                 qt.Fylb = 24;   //专业工程暂估价
                                 qt.Gclqd = gclqdxywjid;
 
+                                double zhhj_zygczgj_dx = 0;
+
                                 List<SpecialtyProvisionalItem> listZygczgjmx = zygczgj.SpecialProjectItems;
                                 for (int ii = 0; listZygczgjmx != null && ii < listZygczgjmx.Count; ii++)
                                 {
@@ -1696,16 +1698,17 @@ namespace com.zc.model
                                     m.Mc = zygczgjmx.ItemName;
                                     double je_qt_zygclzgj = zygczgjmx.TotalPrice;
                                     dwgczygczgj_dx = dwgczygczgj_dx + je_qt_zygclzgj;
+                                    zhhj_zygczgj_dx = zhhj_zygczgj_dx + je_qt_zygclzgj;
                                     m.Je = je_qt_zygclzgj;
                                     m.Fylb = 24;   //专业工程暂估价
                                     m.Gclqd = gclqdxywjid;
                                     baseDao.Add(m);
                                 }
 
-                                dwgcqtfy_dx = dwgcqtfy_dx + dwgczygczgj_dx;
-                                zhhj_qt_dxgcqt = zhhj_qt_dxgcqt + dwgczygczgj_dx;
-                                dwgczgj_dx = dwgczgj_dx + dwgczygczgj_dx;
-                                qt.Je = dwgczygczgj_dx;
+                                dwgcqtfy_dx = dwgcqtfy_dx + zhhj_zygczgj_dx;
+                                zhhj_qt_dxgcqt = zhhj_qt_dxgcqt + zhhj_zygczgj_dx;
+                                dwgczgj_dx = dwgczgj_dx + zhhj_zygczgj_dx;
+                                qt.Je = zhhj_zygczgj_dx;
                                 baseDao.Add(qt);
                             }
                         }
