@@ -779,7 +779,7 @@ namespace com.zc.model
             try
             {
                 gclqd.Wjyt = 2;   
-                gclqd = (QuantityListRecord)baseDao.QueryExact(new QuantityListRecord());
+                gclqd = (QuantityListRecord)baseDao.QueryExact(gclqd);
             }
             catch (Exception e)
             {
