@@ -608,7 +608,9 @@ namespace com.zc.model
                                                     clb.Jgcl = rcjMx.IsOwnerSupplied == true ? 3 : 2;
                                                     clb.Rcjbm = rcjMx.ResourceCode;
                                                     clb.Dj = rcjMx.UnitPrice;
-                                                    clb.Rcjlb = mapRcjlb[rcjMx.ResourceCategory];
+                                                    if (mapRcjlb.ContainsKey(rcjMx.ResourceCategory)) {
+                                                        clb.Rcjlb = mapRcjlb[rcjMx.ResourceCategory];
+                                                    }
                                                     clb.Rcjmc = rcjMx.ItemName;
                                                     clb.Gg = rcjMx.Specification;
                                                     clb.Dw = rcjMx.Unit;
@@ -773,7 +775,9 @@ namespace com.zc.model
                                                 clb.Jgcl = rcjMx.IsOwnerSupplied == true ? 3 : 2;
                                                 clb.Rcjbm = rcjMx.ResourceCode;
                                                 clb.Dj = rcjMx.UnitPrice;
-                                                clb.Rcjlb = mapRcjlb[rcjMx.ResourceCategory];
+                                                if (mapRcjlb.ContainsKey(rcjMx.ResourceCategory)) {
+                                                    clb.Rcjlb = mapRcjlb[rcjMx.ResourceCategory];
+                                                }
                                                 clb.Rcjmc = rcjMx.ItemName;
                                                 clb.Gg = rcjMx.Specification;
                                                 clb.Dw = rcjMx.Unit;
@@ -965,7 +969,7 @@ namespace com.zc.model
                                             qtxmtmp.Fwbbm = qtParent.Wbbm;
                                             qtxmtmp.Orgbm = dwgcOrg.Wbbm;
                                             qtxmtmp.Mc = zcbfwfMx.Name;
-                                            qtxmtmp.Fylb = 24;
+                                            qtxmtmp.Fylb = 40;
                                             qtxmtmp.Je = zcbfwfMx.Amount;
                                             qtxmtmp.Nr = zcbfwfMx.ServiceContent;
                                             qtxmtmp.Fl = zcbfwfMx.Rate;
@@ -1035,6 +1039,7 @@ namespace com.zc.model
                                 dao.Add(clb);
                             }
                         }
+                        bBfsjz = false;
                         if (listFywj != null && listFywj.Count > 0) {
                             List<FeeFileDetail> listFywjMx = listFywj[0].CostFileItems;
                             int dwgc_hz_bm_parent = ++dwgc_hz_bm;
