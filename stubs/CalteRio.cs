@@ -1,6 +1,6 @@
 // Stands in for the CalteRio type library (the CA vendor's security client control, CLSID
 // f8119db1-73cb-49f7-8559-2b5edd869d2a), which no part of the project holds: its interface
-// ICASecurityClient with the methods the AxCASecurityClient wrapper (003_AxCalteRio) forwards to,
+// ICASecurityClient with the methods the AxCASecurityClient wrapper (BidTool/src/AxCalteRio) forwards to,
 // and the coclass interface CASecurityClient that DbscForm and SelectCertForm use, with only the
 // methods they call. Interface ids and DispIds are not known from the callers, so none are given;
 // these interfaces cannot reach the real control. CASecurityClientClass stands in for the control

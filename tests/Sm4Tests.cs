@@ -22,7 +22,7 @@ namespace BidTool.Tests
         [InlineData("N06")]
         public void ShippedPageDecryptsToItsHtmlReencryptsIdenticallyAndTamperingIsRefused(string name)
         {
-            string data = TestProject.RepoFile("016_com", "data");
+            string data = TestProject.RepoFile("BidTool", "data");
             byte[] dat = File.ReadAllBytes(Path.Combine(data, name + ".dat"));
             Sm4 sm4 = new Sm4();
 

@@ -6,14 +6,14 @@ using com.zc.common;
 namespace BidTool.Tests
 {
     /// <summary>
-    /// A sample tender project (016_com/db/schema.sql + data/sample.sql) in a new work folder.
+    /// A sample tender project (BidTool/db/schema.sql + data/sample.sql) in a new work folder.
     /// </summary>
     static class TestProject
     {
         public static string RepoFile(params string[] parts)
         {
             DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, "016_com")))
+            while (!Directory.Exists(Path.Combine(dir.FullName, "BidTool")))
             {
                 dir = dir.Parent;
             }
@@ -31,7 +31,7 @@ namespace BidTool.Tests
             {
                 conn.Open();
                 SQLiteCommand cmd = conn.CreateCommand();
-                cmd.CommandText = File.ReadAllText(RepoFile("016_com", "db", "schema.sql")) + File.ReadAllText(RepoFile("tests", "data", "sample.sql"));
+                cmd.CommandText = File.ReadAllText(RepoFile("BidTool", "db", "schema.sql")) + File.ReadAllText(RepoFile("tests", "data", "sample.sql"));
                 cmd.ExecuteNonQuery();
             }
             return root;
