@@ -611,9 +611,9 @@ internal class BillOfQuantitiesReader
                                 qtglT_XM_QT.Mc = "其他项目";
                                 qtglT_XM_QT.Gclqd = gclqdID;
                                 baseDao.Add(qtglT_XM_QT);
-                                for (int asduas = 0; qtxmMxList != null && asduas < qtxmMxList.Count; asduas++)
+                                for (int qtxmk = 0; qtxmMxList != null && qtxmk < qtxmMxList.Count; qtxmk++)
                                 {
-                                    OtherItemDetail qtxmMx = qtxmMxList[asduas];
+                                    OtherItemDetail qtxmMx = qtxmMxList[qtxmk];
                                     T_XM_QT qtgc = new T_XM_QT();
                                     qtgc.Id = Guid.NewGuid().ToString("N");
                                     qtgc.Xmid = xmid;
@@ -642,9 +642,9 @@ internal class BillOfQuantitiesReader
                                         if (listJgjzlZlje != null && listJgjzlZlje.Count > 0)
                                         {
                                             List<QualityAmountItem> listZljeMx = listJgjzlZlje[0].listZljeMx;
-                                            for (int ghjk = 0; listZljeMx != null && ghjk < listZljeMx.Count; ghjk++)
+                                            for (int zljek = 0; listZljeMx != null && zljek < listZljeMx.Count; zljek++)
                                             {
-                                                QualityAmountItem model = listZljeMx[ghjk];
+                                                QualityAmountItem model = listZljeMx[zljek];
                                                 T_XM_QT qtxmjgjzl = new T_XM_QT();
                                                 qtxmjgjzl.Id = Guid.NewGuid().ToString("N");
                                                 qtxmjgjzl.Xmid = xmid;
@@ -677,9 +677,9 @@ internal class BillOfQuantitiesReader
                                         if (listClzg != null && listClzg.Count > 0)
                                         {
                                             List<MaterialEstimateItem> listClzgMx = listClzg[0].listClzgMx;
-                                            for (int ukok = 0; listClzgMx != null && ukok < listClzgMx.Count; ukok++)
+                                            for (int clzgk = 0; listClzgMx != null && clzgk < listClzgMx.Count; clzgk++)
                                             {
-                                                MaterialEstimateItem model = listClzgMx[ukok];
+                                                MaterialEstimateItem model = listClzgMx[clzgk];
                                                 T_XM_QT qtxmlsjr = new T_XM_QT();
                                                 qtxmlsjr.Id = Guid.NewGuid().ToString("N");
                                                 qtxmlsjr.Xmid = xmid;
@@ -713,9 +713,9 @@ internal class BillOfQuantitiesReader
                                         if (listZygczg != null && listZygczg.Count > 0)
                                         {
                                             List<ProvisionalWorkItem> listZygczgMx = listZygczg[0].listZygczgMx;
-                                            for (int iutiy = 0; listZygczgMx != null && iutiy < listZygczgMx.Count; iutiy++)
+                                            for (int zygczgk = 0; listZygczgMx != null && zygczgk < listZygczgMx.Count; zygczgk++)
                                             {
-                                                ProvisionalWorkItem model = listZygczgMx[iutiy];
+                                                ProvisionalWorkItem model = listZygczgMx[zygczgk];
                                                 T_XM_QT qtxmzybfgc = new T_XM_QT();
                                                 qtxmzybfgc.Id = Guid.NewGuid().ToString("N");
                                                 qtxmzybfgc.Xmid = xmid;
@@ -745,9 +745,9 @@ internal class BillOfQuantitiesReader
                                         if (listJrg_ != null && listJrg_.Count > 0)
                                         {
                                             List<JrgBt> listJrgbt = listJrg_[0].listJrgBt;
-                                            for (int dasdsfds = 0; listJrgbt != null && dasdsfds < listJrgbt.Count; dasdsfds++)
+                                            for (int jrgbtk = 0; listJrgbt != null && jrgbtk < listJrgbt.Count; jrgbtk++)
                                             {
-                                                JrgBt jrgBt = listJrgbt[dasdsfds];
+                                                JrgBt jrgBt = listJrgbt[jrgbtk];
 
                                                 T_XM_QT jrgtypetwo = new T_XM_QT();
                                                 jrgtypetwo.Id = Guid.NewGuid().ToString("N");
@@ -794,26 +794,26 @@ internal class BillOfQuantitiesReader
                                         if (listZcbfwf != null && listZcbfwf.Count > 0)
                                         {
                                             List<ZcbfwfMx> listZcbfwqMx = listZcbfwf[0].ServiceFeeItems;
-                                            for (int dawda = 0; listZcbfwqMx != null && dawda < listZcbfwqMx.Count; dawda++)
+                                            for (int zcbfwfk = 0; listZcbfwqMx != null && zcbfwfk < listZcbfwqMx.Count; zcbfwfk++)
                                             {
-                                                ZcbfwfMx zcbfwfMx = listZcbfwqMx[dawda];
-                                                T_XM_QT zytgzjxasclalfmx = new T_XM_QT();
-                                                zytgzjxasclalfmx.Id = Guid.NewGuid().ToString("N");
-                                                zytgzjxasclalfmx.Xmid = xmid;
-                                                zytgzjxasclalfmx.Cgwjid = cgwjid;
-                                                zytgzjxasclalfmx.Bdid = bdid;
-                                                zytgzjxasclalfmx.Wjyt = wjyt;
-                                                zytgzjxasclalfmx.Wbbm = ++qtbm;
-                                                zytgzjxasclalfmx.Fwbbm = qtgc.Wbbm;
-                                                zytgzjxasclalfmx.Orgbm = dwxm.Wbbm;
-                                                zytgzjxasclalfmx.Mc = zcbfwfMx.Mc;
-                                                zytgzjxasclalfmx.Fylb = 40;
-                                                zytgzjxasclalfmx.Je = zcbfwfMx.Je;
-                                                zytgzjxasclalfmx.Nr = zcbfwfMx.Fwnr;
-                                                zytgzjxasclalfmx.Fl = zcbfwfMx.Fl;
-                                                zytgzjxasclalfmx.Xmjz = zcbfwfMx.Xmjz;
-                                                zytgzjxasclalfmx.Gclqd = gclqdID;
-                                                baseDao.Add(zytgzjxasclalfmx);
+                                                ZcbfwfMx zcbfwfMx = listZcbfwqMx[zcbfwfk];
+                                                T_XM_QT zcbfwfmx = new T_XM_QT();
+                                                zcbfwfmx.Id = Guid.NewGuid().ToString("N");
+                                                zcbfwfmx.Xmid = xmid;
+                                                zcbfwfmx.Cgwjid = cgwjid;
+                                                zcbfwfmx.Bdid = bdid;
+                                                zcbfwfmx.Wjyt = wjyt;
+                                                zcbfwfmx.Wbbm = ++qtbm;
+                                                zcbfwfmx.Fwbbm = qtgc.Wbbm;
+                                                zcbfwfmx.Orgbm = dwxm.Wbbm;
+                                                zcbfwfmx.Mc = zcbfwfMx.Mc;
+                                                zcbfwfmx.Fylb = 40;
+                                                zcbfwfmx.Je = zcbfwfMx.Je;
+                                                zcbfwfmx.Nr = zcbfwfMx.Fwnr;
+                                                zcbfwfmx.Fl = zcbfwfMx.Fl;
+                                                zcbfwfmx.Xmjz = zcbfwfMx.Xmjz;
+                                                zcbfwfmx.Gclqd = gclqdID;
+                                                baseDao.Add(zcbfwfmx);
                                             }
                                         }
 
@@ -840,9 +840,9 @@ internal class BillOfQuantitiesReader
                                 List<ResourceSummaryItem> listRcjhzMx = rcjhzList[0].Items;
                                 if (listRcjhzMx != null && listRcjhzMx.Count != 0)
                                 {
-                                    for (int asd = 0; asd < listRcjhzMx.Count; asd++)
+                                    for (int rcjhzk = 0; rcjhzk < listRcjhzMx.Count; rcjhzk++)
                                     {
-                                        ResourceSummaryItem model = listRcjhzMx[asd];
+                                        ResourceSummaryItem model = listRcjhzMx[rcjhzk];
                                         //材料
                                         T_XM_CLB clef = new T_XM_CLB();//T_XM_CLB  材料数据
                                         clef.Id = Guid.NewGuid().ToString("N");
