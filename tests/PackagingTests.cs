@@ -129,6 +129,7 @@ namespace BidTool.Tests
             CmsEnvelopedData envelope = new CmsEnvelopedData(Convert.FromBase64String((string)head["szxf"]));
             byte[] sessionKey = envelope.GetRecipientInfos().GetRecipients().Single().GetContent(DotNetUtilities.GetRsaKeyPair(key.GetRSAPrivateKey()).Private);
             Assert.Matches("^[\\x21-\\x7e]{16}$", Encoding.ASCII.GetString(sessionKey));
+            Assert.DoesNotMatch("^[0-9]+$", Encoding.ASCII.GetString(sessionKey)); // drawn from all 94 printable characters, not only digits
             byte[] body = new Sm4().crypt(sessionKey, 0, enc.Skip(2048).ToArray());
             using (ZipFile zip = ZipFile.Read(new MemoryStream(body)))
             {

@@ -482,8 +482,8 @@ namespace com.zc.forms
                 for (int i = 0; i < n; i++)
                 {
                     r.GetBytes(buf);
-                    int num = (int)(BitConverter.ToUInt32(buf, 0) % 10);
-                    char ss = (char)('0' + num);
+                    int num = (int)(BitConverter.ToUInt32(buf, 0) % 94);
+                    char ss = (char)('!' + num);
                     val += ss.ToString();
                 }
             }
