@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using com.zc.common;
+using com.zc.dto.Bidding;
 using com.zc.forms;
 using Setup.Dto;
 using Xunit;
@@ -76,6 +77,14 @@ namespace BidTool.Tests
             Assert.Equal(0L, TestProject.Sql("select count(*) from T_XM_ORG"));
             Assert.Equal(0L, TestProject.Sql("select wcjd from T_XM_TBML where id = 'ml21'"));
             Assert.Equal(0L, TestProject.Sql("select count(*) from T_XM_TBMLFJ where tbmlid = 'ml21'"));
+        }
+
+        [Fact]
+        public void AClaimsRemarkIsText()
+        {
+            SiteClaimSummary claims = XmlUtil.Deserialize(typeof(SiteClaimSummary),
+                "<索赔与现场签证计价汇总表><索赔与现场签证明细表 序号=\"1\" 数量=\"2\" 备注=\"按实结算\" /></索赔与现场签证计价汇总表>") as SiteClaimSummary;
+            Assert.Equal("按实结算", claims.ClaimItems[0].Remarks);
         }
     }
 }

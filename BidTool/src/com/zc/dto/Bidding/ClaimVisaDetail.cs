@@ -61,9 +61,9 @@ namespace com.zc.dto.Bidding
             set { claimBasis = value; }
         }
 
-        private double remarks;
+        private string remarks;
         [XmlAttribute("备注")]
-        public double Remarks
+        public string Remarks
         {
             get { return remarks; }
             set { remarks = value; }
